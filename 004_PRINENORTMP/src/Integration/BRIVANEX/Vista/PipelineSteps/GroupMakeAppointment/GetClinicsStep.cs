@@ -1,0 +1,17 @@
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject;
+using PRINENOR.TMP.Integration.BRIVANEX.Shared;
+using VRM.Integration.Servicebus.Core;
+
+namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppointment
+{
+    public class GetClinicsStep : FilterBase<MakeGroupAppointmentStateObject>
+    {
+        public override void Execute(MakeGroupAppointmentStateObject state)
+        {
+            // Needs the facilities and providers from the earlier steps already in state.
+            state.ProClinic = VistaSchedulingUtilities.GetClinic(state, Side.Provider);
+            state.PatClinic = VistaSchedulingUtilities.GetClinic(state, Side.Patient);
+        }
+    }
+}
