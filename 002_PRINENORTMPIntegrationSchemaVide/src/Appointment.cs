@@ -1,4 +1,4 @@
-namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
+namespace BRIVANEX.VideoVisit.Services.XSD {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -113,7 +113,7 @@ namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
                     return this._schedulingRequestType.Value;
                 }
                 else {
-                    return PRINENOR.TMP.Integration.Schema.VideoVisitService.SchedulingRequestType.NEXT_AVAILABLE_APPT;
+                    return BRIVANEX.VideoVisit.Services.XSD.SchedulingRequestType.NEXT_AVAILABLE_APPT;
                 }
             }
             set {
@@ -150,7 +150,7 @@ namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
                     return this._type.Value;
                 }
                 else {
-                    return PRINENOR.TMP.Integration.Schema.VideoVisitService.AppointmentType.COMPENSATION_AND_PENSION;
+                    return BRIVANEX.VideoVisit.Services.XSD.AppointmentType.COMPENSATION_AND_PENSION;
                 }
             }
             set {

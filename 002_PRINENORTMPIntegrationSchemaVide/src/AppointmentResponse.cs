@@ -1,4 +1,4 @@
-namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
+namespace BRIVANEX.VideoVisit.Services.XSD {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]

@@ -1,4 +1,4 @@
-namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
+namespace BRIVANEX.VideoVisit.Services.XSD {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]
@@ -32,7 +32,7 @@ namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
                     return this._code.Value;
                 }
                 else {
-                    return PRINENOR.TMP.Integration.Schema.VideoVisitService.StatusCode.CHECKED_IN;
+                    return BRIVANEX.VideoVisit.Services.XSD.StatusCode.CHECKED_IN;
                 }
             }
             set {
@@ -59,7 +59,7 @@ namespace PRINENOR.TMP.Integration.Schema.VideoVisitService {
                     return this._reason.Value;
                 }
                 else {
-                    return PRINENOR.TMP.Integration.Schema.VideoVisitService.ReasonCode.APPOINTMENT_NO_LONGER_REQUIRED;
+                    return BRIVANEX.VideoVisit.Services.XSD.ReasonCode.APPOINTMENT_NO_LONGER_REQUIRED;
                 }
             }
             set {
