@@ -14,6 +14,8 @@ namespace BRIVANEX.VideoVisit.Services.XSD {
         private string _sourceSystem;
         
         private PersonBookingStatuses _patientBookingStatuses;
+        
+        private Status _status;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="id")]
         public string Id {
@@ -42,6 +44,16 @@ namespace BRIVANEX.VideoVisit.Services.XSD {
             }
             set {
                 this._patientBookingStatuses = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="status")]
+        public Status Status {
+            get {
+                return this._status;
+            }
+            set {
+                this._status = value;
             }
         }
     }

@@ -194,6 +194,10 @@ namespace BRIVANEX.VideoVisit.Services.XSD {
         PRINENOR,
         
         NonVA,
+        
+        MOBILE,
+        
+        CLINIC,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.6.1586.0")]

@@ -36,8 +36,8 @@ namespace BRIVANEX.VideoVisit.Processors
                 {
                     
 
-                    string activity = @"ScheduleMeetingProcessor";
-                    string operation = @"ScheduleMeeting";
+                    string activity = @"UpdateMeetingProcessor";
+                    string operation = @"UpdateMeeting";
                     Stopwatch sw = Stopwatch.StartNew();
                     // Starts as an empty result so it is assigned on every path; mapping below
                     // runs only after a successful call.
@@ -296,7 +296,7 @@ namespace BRIVANEX.VideoVisit.Processors
                             return response;
                         }
 
-                        LogHelper.LogError(request.OrganizationName, request.UserId, @"ScheduleMeeting Processor", ex);
+                        LogHelper.LogError(request.OrganizationName, request.UserId, @"UpdateMeeting Processor", ex);
 
                         response.ExceptionOccured = true;
                         response.ExceptionMessage = tmp;

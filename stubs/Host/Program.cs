@@ -1,0 +1,25 @@
+// Stand-in for the hosts that run this code: the service bus host (Host bus <url>).
+using System;
+using log4net.Config;
+
+namespace Host
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            BasicConfigurator.Configure();
+            if (args.Length == 2 && args[0] == "bus")
+            {
+                using (var bus = new BusHost(args[1]))
+                using (var videoVisit = new VideoVisitService())
+                {
+                    Console.WriteLine("Bus listening on {0}; video visit service on {1}. Ctrl+C stops.", args[1], videoVisit.BaseAddress);
+                    System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+                }
+            }
+            Console.Error.WriteLine("usage: Host bus <url>");
+            return 2;
+        }
+    }
+}
