@@ -28,7 +28,8 @@ namespace Host
         public static void Compose()
         {
             MessageBus.Catalog = new AggregateCatalog(
-                new AssemblyCatalog(typeof(BRIVANEX.VideoVisit.MessageHandler.BRIVANEXTmpCreateAppointmentMessageHandler).Assembly));
+                new AssemblyCatalog(typeof(BRIVANEX.VideoVisit.MessageHandler.BRIVANEXTmpCreateAppointmentMessageHandler).Assembly),
+                new AssemblyCatalog(typeof(BusStandIns.VirtualMeetingRoomCreateHandler).Assembly));
         }
 
         public BusHost(string url)
@@ -52,7 +53,7 @@ namespace Host
 
         private static void Answer(HttpListenerContext context)
         {
-            string path = context.Request.Url.AbsolutePath;
+            string path = context.Request.RawUrl.Split('?')[0];
             string messageType = Uri.UnescapeDataString(path.Substring(path.LastIndexOf('/') + 1));
             Type requestType;
             try

@@ -1,4 +1,5 @@
-// Stand-in for the hosts that run this code: the service bus host (Host bus <url>).
+// Stand-in for the hosts that run this code: the service bus host (Host bus <url>) and the
+// CRM server's front end (Host crm ...).
 using System;
 using log4net.Config;
 
@@ -18,7 +19,11 @@ namespace Host
                     System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
                 }
             }
-            Console.Error.WriteLine("usage: Host bus <url>");
+            if (args.Length > 0 && args[0] == "crm")
+            {
+                return CrmHost.Run(args);
+            }
+            Console.Error.WriteLine("usage: Host bus <url> | Host crm <data file> update <entity> <id> <attribute>=<value> ...");
             return 2;
         }
     }
