@@ -19,7 +19,7 @@ namespace Host
         public static Store CreateStore()
         {
             var store = new Store(Plugins);
-            store.Pipeline = PluginPipeline.Load(Path.Combine(Path.GetDirectoryName(Plugins.Location), "PluginSteps.txt"), Plugins);
+            store.Pipeline = PluginPipeline.Load(Path.Combine(Path.GetDirectoryName(new Uri(Plugins.CodeBase).LocalPath), "PluginSteps.txt"), Plugins);
             return store;
         }
 
