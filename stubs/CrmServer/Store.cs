@@ -23,7 +23,7 @@ namespace CrmServer
 
         public PluginPipeline Pipeline { get; set; } = new PluginPipeline();
 
-        /// <summary>The records created or changed, in the order of their first change.</summary>
+        /// <summary>The records created or changed, in the order of their last change.</summary>
         public List<EntityReference> Touched { get; } = new List<EntityReference>();
 
         /// <summary>Answers are early-bound objects of the proxy types in these assemblies.</summary>
@@ -65,7 +65,8 @@ namespace CrmServer
 
         public void Touch(string logicalName, Guid id)
         {
-            if (!Touched.Any(t => t.LogicalName == logicalName && t.Id == id)) Touched.Add(new EntityReference(logicalName, id));
+            Touched.RemoveAll(t => t.LogicalName == logicalName && t.Id == id);
+            Touched.Add(new EntityReference(logicalName, id));
         }
 
         public Dictionary<string, Dictionary<Guid, Entity>> Snapshot()

@@ -22,6 +22,11 @@ namespace PRINENOR.TMP.Tests.Plugins
         }
     }
 
+    [Xunit.CollectionDefinition("bus")]
+    public class BusCollection : Xunit.ICollectionFixture<BusFixture>
+    {
+    }
+
     public class Organisation
     {
         public Store Store { get; } = CrmHost.CreateStore();
@@ -53,6 +58,13 @@ namespace PRINENOR.TMP.Tests.Plugins
             });
         }
 
+        /// <summary>Keeps only the registered steps of these plug-ins.</summary>
+        public Organisation Only(params Type[] plugins)
+        {
+            Store.Pipeline.Steps.RemoveAll(s => !plugins.Contains(s.PluginType));
+            return this;
+        }
+
         /// <summary>The update a user makes in CRM; the registered steps run after it.</summary>
         public void Update(Entity change)
         {
@@ -66,7 +78,17 @@ namespace PRINENOR.TMP.Tests.Plugins
 
         public List<branelor_integrationresult> Results()
         {
-            return Store.Table(branelor_integrationresult.EntityLogicalName).Values.Select(r => Store.Answer(r, c => true).ToEntity<branelor_integrationresult>()).ToList();
+            return All<branelor_integrationresult>(branelor_integrationresult.EntityLogicalName);
+        }
+
+        public List<cvt_vistaintegrationresult> VistaResults()
+        {
+            return All<cvt_vistaintegrationresult>(cvt_vistaintegrationresult.EntityLogicalName);
+        }
+
+        private List<T> All<T>(string logicalName) where T : Entity
+        {
+            return Store.Table(logicalName).Values.Select(r => Store.Answer(r, c => true).ToEntity<T>()).ToList();
         }
     }
 }

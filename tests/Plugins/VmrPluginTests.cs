@@ -2,12 +2,14 @@ using System;
 using System.Linq;
 using Microsoft.Xrm.Sdk;
 using PRINENOR.TMP.DataModel;
+using PRINENOR.TMP.Integration.Plugins.ServiceAppointment;
 using PRINENOR.TMP.OptionSets;
 using Xunit;
 
 namespace PRINENOR.TMP.Tests.Plugins
 {
-    public class VmrPluginTests : IClassFixture<BusFixture>
+    [Collection("bus")]
+    public class VmrPluginTests
     {
         private static void CompleteProxyAdd(Organisation crm)
         {
@@ -17,7 +19,7 @@ namespace PRINENOR.TMP.Tests.Plugins
         [Fact]
         public void ProxyAddCompletedGetsARoomFromTheBus()
         {
-            var crm = new Organisation();
+            var crm = new Organisation().Only(typeof(ServiceAppointmentVmrUpdatePostStage));
 
             CompleteProxyAdd(crm);
 
@@ -38,7 +40,7 @@ namespace PRINENOR.TMP.Tests.Plugins
         [InlineData(true, null, false)]
         public void WithoutARoomOnlyTheVmrStepIsMarkedComplete(bool vyopta, string tablet, bool homeMobile)
         {
-            var crm = new Organisation(vyopta: vyopta, tablet: tablet, homeMobile: homeMobile);
+            var crm = new Organisation(vyopta: vyopta, tablet: tablet, homeMobile: homeMobile).Only(typeof(ServiceAppointmentVmrUpdatePostStage));
 
             CompleteProxyAdd(crm);
 
@@ -53,7 +55,7 @@ namespace PRINENOR.TMP.Tests.Plugins
         [InlineData(ServiceAppointmentState.Scheduled, 4, "not in Pending Status")]
         public void AWrongStateOrStatusFailsTheUpdate(ServiceAppointmentState state, int status, string message)
         {
-            var crm = new Organisation(state: state, status: status);
+            var crm = new Organisation(state: state, status: status).Only(typeof(ServiceAppointmentVmrUpdatePostStage));
 
             var error = Assert.Throws<InvalidPluginExecutionException>(() => CompleteProxyAdd(crm));
 
@@ -64,7 +66,7 @@ namespace PRINENOR.TMP.Tests.Plugins
         [Fact]
         public void ABusThatIsDownIsRecordedAsAnErrorAndThePluginDoesNotFail()
         {
-            var crm = new Organisation(busUrl: BusFixture.ClosedUrl);
+            var crm = new Organisation(busUrl: BusFixture.ClosedUrl).Only(typeof(ServiceAppointmentVmrUpdatePostStage));
 
             CompleteProxyAdd(crm);
 

@@ -8,9 +8,13 @@ using PRINENOR.TMP.Integration.Plugins.Messages;
 using PRINENOR.TMP.Integration.Plugins.Shared;
 using PRINENOR.TMP.OptionSets;
 using System.Collections.Generic;
+using VistaStatus = BRIVANEX.VideoVisit.Services.XSD.VistaStatus;
+using WriteResults = BRIVANEX.VideoVisit.Services.XSD.WriteResults;
 
 namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
 {
+    using ServiceAppointment = PRINENOR.TMP.DataModel.ServiceAppointment;
+
     /// <summary>
     /// Post Stage Runner Class for Integration Result Update Message.
     /// </summary>

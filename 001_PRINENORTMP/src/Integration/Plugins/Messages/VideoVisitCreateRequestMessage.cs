@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace PRINENOR.TMP.Integration.Plugins.Messages
+{
+    /// <summary>
+    /// Defines the contents of the custom VideoVisitCreateRequestMessage sdkmessage.
+    /// </summary>
+    public class VideoVisitCreateRequestMessage
+    {
+        public string MessageId { get; set; }
+        public string OrganizationName { get; set; }
+        public Guid UserId { get; set; }
+        public bool LogRequest { get; set; }
+        public Guid AppointmentId { get; set; }
+        /// <summary>
+        /// The patients to book: the appointment's contacts.
+        /// </summary>
+        public List<Guid> AddedPatients { get; set; }
+        public DateTime ScheduledStart { get; set; }
+    }
+}
