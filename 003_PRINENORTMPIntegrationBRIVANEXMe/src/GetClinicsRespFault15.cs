@@ -1,7 +1,6 @@
 using System;
 
 using System.Runtime.Serialization;
-using PRINENOR.TMP.Integration.BRIVANEX.Messages.EncounterVS;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
 /// <summary>

@@ -4,8 +4,6 @@ using VRM.Integration.Servicebus.Core;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
-using PRINENOR.TMP.Integration.BRIVANEX.Messages.M;
-using PRINENOR.TMP.Integration.BRIVANEX.Messages.EncounterVS;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
 /// <summary>

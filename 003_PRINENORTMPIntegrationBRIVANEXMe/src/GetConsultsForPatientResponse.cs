@@ -4,8 +4,6 @@ using VRM.Integration.Servicebus.Core;
 using System.ComponentModel.Composition;
 using System.Runtime.Serialization;
 using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
-using PRINENOR.TMP.Integration.BRIVANEX.Messages.M;
-using PRINENOR.TMP.Integration.BRIVANEX.Messages.EncounterVS;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
 /// <summary>
@@ -29,6 +27,8 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
     [DataMember()] public string BrivanexRequest { get; set; }
     
     [DataMember()] public string SerializedInstance { get; set; }
+    
+    [DataMember()] public int BRIVANEXProcessingTime { get; set; }
     
 }
 
@@ -414,6 +414,103 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
 }
 
 [DataContract()] public class GetConsultsForPatientRespFault5 {
+    
+    [DataMember()] public string InnerMessage { get; set; }
+    
+    [DataMember()] public string InnerStackTrace { get; set; }
+    
+    [DataMember()] public string InnerType { get; set; }
+    
+    [DataMember()] public string Message { get; set; }
+    
+    [DataMember()] public string StackTrace { get; set; }
+    
+    [DataMember()] public string Suggestion { get; set; }
+    
+    [DataMember()] public string Type { get; set; }
+    
+}
+
+/// <summary>
+/// The consult's location: the scalar members of the plugin side's twin.
+/// </summary>
+[DataContract()] public class GetConsultsForPatientRespLocation {
+    
+    [DataMember()] public string Id { get; set; }
+    
+    [DataMember()] public string Name { get; set; }
+    
+    [DataMember()] public string Building { get; set; }
+    
+    [DataMember()] public string Floor { get; set; }
+    
+    [DataMember()] public string Room { get; set; }
+    
+    [DataMember()] public string Bed { get; set; }
+    
+    [DataMember()] public string Status { get; set; }
+    
+    [DataMember()] public string Phone { get; set; }
+    
+    [DataMember()] public string AppointmentTimestamp { get; set; }
+    
+    [DataMember()] public string Type { get; set; }
+    
+    [DataMember()] public string PhysicalLocation { get; set; }
+    
+    [DataMember()] public bool AskForCheckIn { get; set; }
+    
+    [DataMember()] public bool AskForCheckInSpecified { get; set; }
+    
+    [DataMember()] public string AppointmentLength { get; set; }
+    
+    [DataMember()] public string ClinicDisplayStartTime { get; set; }
+    
+    [DataMember()] public string DisplayIncrements { get; set; }
+    
+    [DataMember()] public string MaxOverbooksPerDay { get; set; }
+    
+    [DataMember()] public string ProhibitAccessToClinic { get; set; }
+    
+}
+
+[DataContract()] public class GetConsultsForPatientRespFault22 {
+    
+    [DataMember()] public string InnerMessage { get; set; }
+    
+    [DataMember()] public string InnerStackTrace { get; set; }
+    
+    [DataMember()] public string InnerType { get; set; }
+    
+    [DataMember()] public string Message { get; set; }
+    
+    [DataMember()] public string StackTrace { get; set; }
+    
+    [DataMember()] public string Suggestion { get; set; }
+    
+    [DataMember()] public string Type { get; set; }
+    
+}
+
+[DataContract()] public class GetConsultsForPatientRespFault23 {
+    
+    [DataMember()] public string InnerMessage { get; set; }
+    
+    [DataMember()] public string InnerStackTrace { get; set; }
+    
+    [DataMember()] public string InnerType { get; set; }
+    
+    [DataMember()] public string Message { get; set; }
+    
+    [DataMember()] public string StackTrace { get; set; }
+    
+    [DataMember()] public string Suggestion { get; set; }
+    
+    [DataMember()] public string Type { get; set; }
+    
+}
+
+[DataContract()] public class GetConsultsForPatientRespFault24 {
     
     [DataMember()] public string InnerMessage { get; set; }
     

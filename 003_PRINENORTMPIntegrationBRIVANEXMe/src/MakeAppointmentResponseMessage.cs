@@ -55,6 +55,30 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista{
 			get;
 			set;
 		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public VistaAppointment PatVistaAppointment {
+			get;
+			set;
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public VistaAppointment ProVistaAppointment {
+			get;
+			set;
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public int EcProcessingMs {
+			get;
+			set;
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public int BRIVANEXProcessingTime {
+			get;
+			set;
+		}
 	}
 
 	/// <summary>
@@ -1143,6 +1167,514 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista{
 			}
 			set {
 				this.mAKEAPPTRESPFAULT_2InfoField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespFault2 {
+
+		private string innerMessageField;
+
+		private string innerStackTraceField;
+
+		private string innerTypeField;
+
+		private string messageField;
+
+		private string stackTraceField;
+
+		private string suggestionField;
+
+		private string typeField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerMessage {
+			get {
+				return this.innerMessageField;
+			}
+			set {
+				this.innerMessageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerStackTrace {
+			get {
+				return this.innerStackTraceField;
+			}
+			set {
+				this.innerStackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerType {
+			get {
+				return this.innerTypeField;
+			}
+			set {
+				this.innerTypeField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Message {
+			get {
+				return this.messageField;
+			}
+			set {
+				this.messageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string StackTrace {
+			get {
+				return this.stackTraceField;
+			}
+			set {
+				this.stackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Suggestion {
+			get {
+				return this.suggestionField;
+			}
+			set {
+				this.suggestionField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Type {
+			get {
+				return this.typeField;
+			}
+			set {
+				this.typeField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespFault16 {
+
+		private string innerMessageField;
+
+		private string innerStackTraceField;
+
+		private string innerTypeField;
+
+		private string messageField;
+
+		private string stackTraceField;
+
+		private string suggestionField;
+
+		private string typeField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerMessage {
+			get {
+				return this.innerMessageField;
+			}
+			set {
+				this.innerMessageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerStackTrace {
+			get {
+				return this.innerStackTraceField;
+			}
+			set {
+				this.innerStackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerType {
+			get {
+				return this.innerTypeField;
+			}
+			set {
+				this.innerTypeField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Message {
+			get {
+				return this.messageField;
+			}
+			set {
+				this.messageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string StackTrace {
+			get {
+				return this.stackTraceField;
+			}
+			set {
+				this.stackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Suggestion {
+			get {
+				return this.suggestionField;
+			}
+			set {
+				this.suggestionField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Type {
+			get {
+				return this.typeField;
+			}
+			set {
+				this.typeField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespFault17 {
+
+		private string innerMessageField;
+
+		private string innerStackTraceField;
+
+		private string innerTypeField;
+
+		private string messageField;
+
+		private string stackTraceField;
+
+		private string suggestionField;
+
+		private string typeField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerMessage {
+			get {
+				return this.innerMessageField;
+			}
+			set {
+				this.innerMessageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerStackTrace {
+			get {
+				return this.innerStackTraceField;
+			}
+			set {
+				this.innerStackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string InnerType {
+			get {
+				return this.innerTypeField;
+			}
+			set {
+				this.innerTypeField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Message {
+			get {
+				return this.messageField;
+			}
+			set {
+				this.messageField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string StackTrace {
+			get {
+				return this.stackTraceField;
+			}
+			set {
+				this.stackTraceField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Suggestion {
+			get {
+				return this.suggestionField;
+			}
+			set {
+				this.suggestionField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Type {
+			get {
+				return this.typeField;
+			}
+			set {
+				this.typeField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespTaggedResults2MultipleResponse {
+
+		private string tagField;
+
+		private string textField;
+
+		private string[] textArrayField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Tag {
+			get {
+				return this.tagField;
+			}
+			set {
+				this.tagField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Text {
+			get {
+				return this.textField;
+			}
+			set {
+				this.textField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string[] TextArray {
+			get {
+				return this.textArrayField;
+			}
+			set {
+				this.textArrayField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespFacility1 {
+
+		private string tagField;
+
+		private string textField;
+
+		private string[] textArrayField;
+
+		private MakeApptRespTaggedResultsMultipleResponse[] mAKEAPPTRESPTAGGEDRESULTSInfoField;
+
+		private MakeApptRespFault mAKEAPPTRESPFAULTInfoField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Tag {
+			get {
+				return this.tagField;
+			}
+			set {
+				this.tagField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Text {
+			get {
+				return this.textField;
+			}
+			set {
+				this.textField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string[] TextArray {
+			get {
+				return this.textArrayField;
+			}
+			set {
+				this.textArrayField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public MakeApptRespTaggedResultsMultipleResponse[] MakeApptRespTaggedResultsInfo {
+			get {
+				return this.mAKEAPPTRESPTAGGEDRESULTSInfoField;
+			}
+			set {
+				this.mAKEAPPTRESPTAGGEDRESULTSInfoField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public MakeApptRespFault MakeApptRespFaultInfo {
+			get {
+				return this.mAKEAPPTRESPFAULTInfoField;
+			}
+			set {
+				this.mAKEAPPTRESPFAULTInfoField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespSpecialty {
+
+		private object keyField;
+
+		private object valueField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Key {
+			get {
+				return this.keyField;
+			}
+			set {
+				this.keyField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Value {
+			get {
+				return this.valueField;
+			}
+			set {
+				this.valueField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespStopCode {
+
+		private object keyField;
+
+		private object valueField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Key {
+			get {
+				return this.keyField;
+			}
+			set {
+				this.keyField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Value {
+			get {
+				return this.valueField;
+			}
+			set {
+				this.valueField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespCreditStopCode {
+
+		private object keyField;
+
+		private object valueField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Key {
+			get {
+				return this.keyField;
+			}
+			set {
+				this.keyField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public object Value {
+			get {
+				return this.valueField;
+			}
+			set {
+				this.valueField = value;
+			}
+		}
+	}
+
+	[System.Runtime.Serialization.DataContractAttribute]
+	public class MakeApptRespAvailability {
+
+		/// <summary>
+		/// Missing elements deserialize as false, which reads the same as a slot reported as
+		/// unavailable.
+		/// </summary>
+		private bool availableField;
+
+		private string endField;
+
+		private string startField;
+
+		private string textField;
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public bool Available {
+			get {
+				return this.availableField;
+			}
+			set {
+				this.availableField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string End {
+			get {
+				return this.endField;
+			}
+			set {
+				this.endField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Start {
+			get {
+				return this.startField;
+			}
+			set {
+				this.startField = value;
+			}
+		}
+
+		[System.Runtime.Serialization.DataMemberAttribute(IsRequired=false)]
+		public string Text {
+			get {
+				return this.textField;
+			}
+			set {
+				this.textField = value;
 			}
 		}
 	}
