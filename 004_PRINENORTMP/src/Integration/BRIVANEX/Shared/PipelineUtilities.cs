@@ -114,7 +114,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
 	        }
 	    }
 
-		public static string SerializeInstance<T>(T classInstance)
+		public static string SerializeInstance<T>(this T classInstance)
 		{
 		    using (var stream = new MemoryStream())
 		    {
@@ -269,7 +269,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
         /// Collects the messages of the inner exceptions only. The top-level message is left out.
         /// For A wrapping B wrapping C, the result is "\n\nB\n\n\nC\n".
         /// </summary>
-        public static string BuildErrorMessage(Exception ex)
+        public static string BuildErrorMessage(this Exception ex)
         {
             var message = string.Empty;
 
@@ -334,7 +334,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
         /// when the zone is in daylight saving. For example, Eastern (35) at 15:00 UTC in July
         /// gives -5 + 1 = -4, so 11:00.
         /// </summary>
-        public static DateTime ConvertUtcToLocal(branelor_facility facility, DateTime _dtg)
+        public static DateTime ConvertUtcToLocal(this branelor_facility facility, DateTime _dtg)
         {            
             bool IsDaylightSavings = false;
             int? TimeZCode = null;

@@ -6,6 +6,7 @@ using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject;
 using BRIVANEX.VIASchedulingService.Messages;
 using VRM.Integration.Servicebus.Core;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
 {

@@ -2,6 +2,7 @@ using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject;
 using VRM.Integration.Servicebus.Core;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppointment
 {

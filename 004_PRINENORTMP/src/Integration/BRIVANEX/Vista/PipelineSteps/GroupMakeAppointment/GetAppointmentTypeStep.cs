@@ -3,6 +3,7 @@ using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject;
 using PRINENOR.TMP.Integration.BRIVANEX.Shared;
 using VRM.Integration.Servicebus.Core;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppointment
 {

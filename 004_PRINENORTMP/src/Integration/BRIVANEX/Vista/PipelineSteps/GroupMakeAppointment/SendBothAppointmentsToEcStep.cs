@@ -47,9 +47,8 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppoint
                     }
                 });
                 stopWatch.Stop();
-                // Assigned, not added, so any login time added in the earlier step is replaced by
-                // the send time alone.
-                state.EcProcessingTimeMs = (int)stopWatch.ElapsedMilliseconds;
+                // Added, so the login time of the earlier step is kept.
+                state.EcProcessingTimeMs += (int)stopWatch.ElapsedMilliseconds;
             }
         }
     }

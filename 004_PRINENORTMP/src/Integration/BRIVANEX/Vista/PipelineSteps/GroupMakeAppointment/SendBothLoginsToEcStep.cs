@@ -4,6 +4,7 @@ using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject;
 using VRM.Integration.Servicebus.Core;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.MakeAppointment;
 
 namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppointment
 {

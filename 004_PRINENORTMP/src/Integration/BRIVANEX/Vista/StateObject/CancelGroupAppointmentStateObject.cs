@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using BRIVANEX.VIASchedulingService.Messages;
+using Microsoft.Xrm.Sdk.Client;
+using PRINENOR.TMP.DataModel;
+using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
+using PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers;
+
+namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
+{
+    /// <summary>
+    /// What the group cancellation steps read and write, from the request to the response.
+    /// </summary>
+    public class CancelGroupAppointmentStateObject : IDisposable
+    {
+        public CancelGroupAppointmentStateObject(CancelGroupAppointmentRequestMessage request)
+        {
+            OrganizationName = request.OrganizationName;
+            UserId = request.UserId;
+            AppointmentId = request.AppointmentId;
+            PatUserDuz = request.PatUserDuz;
+            ProUserDuz = request.ProUserDuz;
+            SamlToken = request.SAMLToken;
+            CancelGroupAppointmentRequest = request;
+        }
+
+        public string OrganizationName { get; set; }
+
+        public Guid UserId { get; set; }
+
+        /// <summary>The id the request names.</summary>
+        public Guid AppointmentId { get; set; }
+
+        /// <summary>The patient side's Vista user (DUZ); empty: log in first.</summary>
+        public string PatUserDuz { get; set; }
+
+        /// <summary>The provider side's Vista user (DUZ); empty: log in first.</summary>
+        public string ProUserDuz { get; set; }
+
+        public OrganizationServiceProxy OrganizationServiceProxy { get; set; }
+
+        /// <summary>The group appointment, when there is one.</summary>
+        public Appointment CrmAppointment { get; set; }
+
+        public ServiceAppointment ServiceAppointment { get; set; }
+
+        public AppointmentType AppointmentType { get; set; }
+
+        /// <summary>The "Vista - Appointment Type" setting.</summary>
+        public string VistaAppointmentType { get; set; }
+
+        /// <summary>Time spent waiting on the Vista connector.</summary>
+        public int EcProcessingTimeMs { get; set; }
+
+        /// <summary>The Vista requests as sent, for the response.</summary>
+        public string SerializedAppointment { get; set; }
+
+        public bool ExceptionOccured { get; set; }
+
+        public string ExceptionMessage { get; set; }
+
+        public string SamlToken { get; set; }
+
+        /// <summary>The "Vista - Appointment Purpose" setting.</summary>
+        public string AppointmentPurpose { get; set; }
+
+        /// <summary>The "Vista - Cancel Fake Response Type" setting; set: nothing is sent.</summary>
+        public string CancelAppointmentFakeResponseType { get; set; }
+
+        public CancelGroupAppointmentRequestMessage CancelGroupAppointmentRequest { get; set; }
+
+        public branelor_facility PatientFacility { get; set; }
+
+        public branelor_facility ProviderFacility { get; set; }
+
+        /// <summary>The patient side's Vista clinic.</summary>
+        public branelor_resource PatientClinic { get; set; }
+
+        /// <summary>The provider side's Vista clinic.</summary>
+        public branelor_resource ProviderClinic { get; set; }
+
+        public VIMTVIASchedCancApcancelAppointmentRequest PatEcRequest { get; set; }
+
+        public VIMTVIASchedCancApcancelAppointmentRequest ProEcRequest { get; set; }
+
+        public VIMTVIASchedCancApcancelAppointmentResponse PatEcResponse { get; set; }
+
+        public VIMTVIASchedCancApcancelAppointmentResponse ProEcResponse { get; set; }
+
+        public VIMTVIAScheLIloginVIARequest PatLoginRequest { get; set; }
+
+        public VIMTVIAScheLIloginVIARequest ProLoginRequest { get; set; }
+
+        public CancelGroupAppointmentResponseMessage CancelGroupAppointmentResponseMessage { get; set; }
+
+        /// <summary>
+        /// The query bean of one side's cancellation: the side's site and the patient the side's
+        /// record holds.
+        /// </summary>
+        public VIMTVIASchedCancApReqqueryBean GetQueryBean(Side side)
+        {
+            var facility = side == Side.Patient ? PatientFacility : ProviderFacility;
+            var patient = VistaMapperHelper.GetPatient(OrganizationServiceProxy, ServiceAppointment, CrmAppointment, side, true);
+            return new VIMTVIASchedCancApReqqueryBean
+            {
+                VIMTVIASchedCancApReqproviderInfo = new VIMTVIASchedCancApReqprovider { branelor_loginSiteCode = facility?.branelor_StationNumber },
+                VIMTVIASchedCancApReqpatientInfo = patient == null ? null : new VIMTVIASchedCancApReqpatient { branelor_mpiPid = patient.cvt_ICN, branelor_name = patient.FullName }
+            };
+        }
+
+        /// <summary>Closes the connection to CRM.</summary>
+        public void Dispose()
+        {
+            OrganizationServiceProxy?.Dispose();
+        }
+    }
+}
