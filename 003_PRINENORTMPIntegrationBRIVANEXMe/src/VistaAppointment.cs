@@ -31,9 +31,9 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista {
     
     [DataMember()] public PersonName PatientName { get; set; }
     
-    [DataMember()] public VistaCancelCode CancelCode { get; set; }
+    [DataMember()] public VistaCancelCode? CancelCode { get; set; }
     
-    [DataMember()] public VistaCancelReason CancelReason { get; set; }
+    [DataMember()] public VistaCancelReason? CancelReason { get; set; }
     
     [DataMember()] public string CancelRemarks { get; set; }
     

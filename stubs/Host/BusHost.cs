@@ -29,7 +29,9 @@ namespace Host
         {
             MessageBus.Catalog = new AggregateCatalog(
                 new AssemblyCatalog(typeof(BRIVANEX.VideoVisit.MessageHandler.BRIVANEXTmpCreateAppointmentMessageHandler).Assembly),
-                new AssemblyCatalog(typeof(BusStandIns.VirtualMeetingRoomCreateHandler).Assembly));
+                new AssemblyCatalog(typeof(BusStandIns.VirtualMeetingRoomCreateHandler).Assembly),
+                new AssemblyCatalog(typeof(PRINENOR.TMP.Integration.BRIVANEX.Vista.MessageHandler.MakeGroupAppointmentHandler).Assembly),
+                new AssemblyCatalog(typeof(PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista.MakeGroupAppointmentRequestMessage).Assembly));
         }
 
         public BusHost(string url)
