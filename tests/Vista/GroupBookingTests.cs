@@ -36,9 +36,9 @@ namespace PRINENOR.TMP.Tests.Vista
             Assert.Equal("512", response.ProVistaAppointment.FacilityStationCode);
             Assert.Equal("60", response.ProVistaAppointment.Duration);
             Assert.Equal("1012345678V111111", response.PatVistaAppointment.PatientIcn);
-            // 15:00 UTC in winter is 10:00 in the Eastern facilities; the provider side starts five minutes later.
-            Assert.Equal(start.AddHours(-5).ToString("yyyyMMdd.HHmm").TrimEnd('0'), response.PatVistaAppointment.LocalStartTime);
-            Assert.Equal(start.AddHours(-5).AddMinutes(5).ToString("yyyyMMdd.HHmm"), response.ProVistaAppointment.LocalStartTime);
+            // The facilities keep Eastern time; the provider side starts five minutes later.
+            Assert.Equal(VistaData.Eastern(start, 0), response.PatVistaAppointment.LocalStartTime);
+            Assert.Equal(VistaData.Eastern(start, 5), response.ProVistaAppointment.LocalStartTime);
             Assert.Equal(Guid.Parse(VistaData.GroupAppointment), response.PatVistaAppointment.AppointmentId);
             Assert.Contains("<MakeGroupAppointmentRequestMessage", response.BrivanexRequest);
         }

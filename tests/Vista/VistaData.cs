@@ -42,6 +42,13 @@ namespace PRINENOR.TMP.Tests.Vista
             }
         }
 
+        /// <summary>A UTC time as Vista's local time in an Eastern facility, some minutes later.</summary>
+        public static string Eastern(DateTime utc, int minutes)
+        {
+            var local = TimeZoneInfo.ConvertTimeFromUtc(utc, TimeZoneInfo.FindSystemTimeZoneById("America/New_York"));
+            return local.AddMinutes(minutes).ToString("yyyyMMdd.HHmm").TrimEnd('0');
+        }
+
         public Entity Record(string entity, string id)
         {
             return Store.Table(entity)[Guid.Parse(id)];

@@ -11,6 +11,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers
         HOME_MOBILE,
         STORE_FORWARD,
         GROUP,
-        CLINIC_BASED
+        CLINIC_BASED,
+        CONSULT
     }
 }
