@@ -101,7 +101,7 @@ namespace BusStandIns
                 VistaBookings.Booking booking;
                 if (!VistaBookings.Kept.TryGetValue(key, out booking))
                 {
-                    answer.VIMTVIASchedCancApfault16Info = new VIMTVIASchedCancApfault16 { branelor_message = string.Format("No appointment of patient {0} in clinic {1} at {2}", patient, appointment?.branelor_clinicId, appointment?.branelor_timestamp) };
+                    answer.VIMTVIASchedCancApfault16Info = new VIMTVIASchedCancApfault16 { branelor_message = string.Format("No appointment{0} in clinic {1} at {2}", string.IsNullOrEmpty(patient) ? string.Empty : " of patient " + patient, appointment?.branelor_clinicId, appointment?.branelor_timestamp) };
                 }
                 else
                 {

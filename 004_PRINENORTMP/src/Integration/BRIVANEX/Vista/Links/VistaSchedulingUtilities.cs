@@ -17,10 +17,11 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
             VIMTVIASchedCancApcancelAppointmentResponse response,
             VIMTVIASchedCancApcancelAppointmentRequest request, Guid serviceAppointmentId, Guid appointmentId, branelor_facility facility, branelor_resource clinic)
         {
-            // A missing request or a response without the cancel result yields null instead of a
-            // record; callers must handle null.
-            if (request == null || response?.VIMTVIASchedCancApcancelAppointmentTOInfo == null) return null;
-            var fault = response.VIMTVIASchedCancApcancelAppointmentTOInfo.VIMTVIASchedCancApfault16Info;
+            // A missing request or response yields null instead of a record; callers must handle
+            // null. A response without the cancel result still gives a record, so that a failed
+            // call is reported.
+            if (request == null || response == null) return null;
+            var fault = response.VIMTVIASchedCancApcancelAppointmentTOInfo?.VIMTVIASchedCancApfault16Info;
             // A transport exception overrides any fault returned in the payload, so the record is
             // marked CancelError with the exception message even when the response body carries no
             // fault.
@@ -30,18 +31,18 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
                 CancelCode = Mappers.CancelAppointmentMapper.MapCancelCodeToTmp(request.VIMTVIASchedCancApReqappointmentInfo.branelor_cancelCode),
                 CancelReason = Mappers.CancelAppointmentMapper.MapCancelReasonToTmp(request.VIMTVIASchedCancApReqappointmentInfo.branelor_cancelReason),
                 CancelRemarks = request.VIMTVIASchedCancApReqappointmentInfo.branelor_remarks,
-                ClinicIen = response.VIMTVIASchedCancApcancelAppointmentTOInfo.VIMTVIASchedCancApclinicInfo?.branelor_id ?? clinic.cvt_ien,
-                ClinicName = response.VIMTVIASchedCancApcancelAppointmentTOInfo.VIMTVIASchedCancApclinicInfo?.branelor_name ?? clinic.branelor_name,
+                ClinicIen = response.VIMTVIASchedCancApcancelAppointmentTOInfo?.VIMTVIASchedCancApclinicInfo?.branelor_id ?? clinic.cvt_ien,
+                ClinicName = response.VIMTVIASchedCancApcancelAppointmentTOInfo?.VIMTVIASchedCancApclinicInfo?.branelor_name ?? clinic.branelor_name,
                 Duration = request.VIMTVIASchedCancApReqappointmentInfo.branelor_appointmentLength,
                 FacilityStationCode = request.VIMTVIASchedCancApReqappointmentInfo.VIMTVIASchedCancApReqfacilityInfo?.branelor_id ?? facility.branelor_StationNumber,
-                LocalStartTime = response.VIMTVIASchedCancApcancelAppointmentTOInfo.branelor_timestamp,
+                LocalStartTime = response.VIMTVIASchedCancApcancelAppointmentTOInfo?.branelor_timestamp,
                 PatientIcn = request.VIMTVIASchedCancApReqqueryBeanInfo.VIMTVIASchedCancApReqpatientInfo.branelor_mpiPid,
                 PatientName = new PersonName
                 {
                     LastName = request.VIMTVIASchedCancApReqqueryBeanInfo.VIMTVIASchedCancApReqpatientInfo.branelor_name
                 },
                 ServiceAppointmentId = serviceAppointmentId,
-                FacilityName = response.VIMTVIASchedCancApcancelAppointmentTOInfo.VIMTVIASchedCancApclinicInfo?.VIMTVIASchedCancApfacilityInfo?.branelor_name ??  facility.branelor_name,
+                FacilityName = response.VIMTVIASchedCancApcancelAppointmentTOInfo?.VIMTVIASchedCancApclinicInfo?.VIMTVIASchedCancApfacilityInfo?.branelor_name ??  facility.branelor_name,
                 Status = fault == null ? VistaAppointmentStatus.Cancelled : VistaAppointmentStatus.CancelError,
                 ErrorMessage = fault == null ? string.Empty : fault.branelor_message
             };

@@ -105,7 +105,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
             return new VIMTVIASchedCancApReqqueryBean
             {
                 VIMTVIASchedCancApReqproviderInfo = new VIMTVIASchedCancApReqprovider { branelor_loginSiteCode = facility?.branelor_StationNumber },
-                VIMTVIASchedCancApReqpatientInfo = patient == null ? null : new VIMTVIASchedCancApReqpatient { branelor_mpiPid = patient.cvt_ICN, branelor_name = patient.FullName }
+                VIMTVIASchedCancApReqpatientInfo = new VIMTVIASchedCancApReqpatient { branelor_mpiPid = patient?.cvt_ICN, branelor_name = patient?.FullName }
             };
         }
 
