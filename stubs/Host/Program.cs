@@ -10,10 +10,12 @@ namespace Host
         public static int Main(string[] args)
         {
             BasicConfigurator.Configure();
-            if ((args.Length == 2 || args.Length == 3) && args[0] == "bus")
+            if (args.Length >= 2 && args.Length <= 4 && args[0] == "bus")
             {
-                // The CRM records the Vista handlers read: the CRM stand-in's data file.
-                if (args.Length == 3) CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.DataFile = args[2];
+                // The CRM records the Vista handlers read: the CRM stand-in's data file; and the
+                // consults the Vista connector holds.
+                if (args.Length >= 3) CRM007.CRM.SDK.Core.CrmConnectionConfiguration.Current.DataFile = args[2];
+                if (args.Length == 4) BusStandIns.VistaConsultsHandler.DataFile = args[3];
                 using (var bus = new BusHost(args[1]))
                 using (var videoVisit = new VideoVisitService())
                 {
@@ -25,7 +27,7 @@ namespace Host
             {
                 return CrmHost.Run(args);
             }
-            Console.Error.WriteLine("usage: Host bus <url> [<crm data file>] | Host crm <data file> update <entity> <id> <attribute>=<value> ...");
+            Console.Error.WriteLine("usage: Host bus <url> [<crm data file> [<consults file>]] | Host crm <data file> update <entity> <id> <attribute>=<value> ...");
             return 2;
         }
     }
