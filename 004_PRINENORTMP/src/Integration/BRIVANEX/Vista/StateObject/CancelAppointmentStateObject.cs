@@ -1,7 +1,4 @@
-using System;
-using System.Collections.Generic;
 using BRIVANEX.VIASchedulingService.Messages;
-using Microsoft.Xrm.Sdk.Client;
 using PRINENOR.TMP.DataModel;
 using PRINENOR.TMP.Integration.BRIVANEX.Messages.Vista;
 using PRINENOR.TMP.Integration.BRIVANEX.Vista.Links;
@@ -12,53 +9,14 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
     /// <summary>
     /// What the individual cancellation steps read and write, from the request to the response.
     /// </summary>
-    public class CancelAppointmentStateObject : IDisposable
+    public class CancelAppointmentStateObject : VistaStateObject
     {
         public CancelAppointmentStateObject(CancelAppointmentRequestMessage request)
+            : base(request.OrganizationName, request.UserId, request.AppointmentId, request.PatUserDuz, request.ProUserDuz)
         {
-            OrganizationName = request.OrganizationName;
-            UserId = request.UserId;
-            AppointmentId = request.AppointmentId;
             SAMLToken = request.SAMLToken;
-            PatUserDuz = request.PatUserDuz;
-            ProUserDuz = request.ProUserDuz;
             CancelAppointmentRequest = request;
         }
-
-        public string OrganizationName { get; set; }
-
-        public Guid UserId { get; set; }
-
-        /// <summary>The id the request names.</summary>
-        public Guid AppointmentId { get; set; }
-
-        /// <summary>The patient side's Vista user (DUZ); empty: log in first.</summary>
-        public string PatUserDuz { get; set; }
-
-        /// <summary>The provider side's Vista user (DUZ); empty: log in first.</summary>
-        public string ProUserDuz { get; set; }
-
-        public OrganizationServiceProxy OrganizationServiceProxy { get; set; }
-
-        /// <summary>The group appointment, when there is one.</summary>
-        public Appointment CrmAppointment { get; set; }
-
-        public ServiceAppointment ServiceAppointment { get; set; }
-
-        public AppointmentType AppointmentType { get; set; }
-
-        /// <summary>The "Vista - Appointment Type" setting.</summary>
-        public string VistaAppointmentType { get; set; }
-
-        /// <summary>Time spent waiting on the Vista connector.</summary>
-        public int EcProcessingTimeMs { get; set; }
-
-        /// <summary>The Vista requests as sent, for the response.</summary>
-        public string SerializedAppointment { get; set; }
-
-        public bool ExceptionOccured { get; set; }
-
-        public string ExceptionMessage { get; set; }
 
         public string SAMLToken { get; set; }
 
@@ -88,10 +46,6 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
 
         public VIMTVIASchedCancApcancelAppointmentResponse ProEcResponse { get; set; }
 
-        public VIMTVIAScheLIloginVIARequest PatLoginRequest { get; set; }
-
-        public VIMTVIAScheLIloginVIARequest ProLoginRequest { get; set; }
-
         public CancelAppointmentResponseMessage CancelAppointmentResponseMessage { get; set; }
 
         /// <summary>
@@ -107,12 +61,6 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
                 VIMTVIASchedCancApReqproviderInfo = new VIMTVIASchedCancApReqprovider { branelor_loginSiteCode = facility?.branelor_StationNumber },
                 VIMTVIASchedCancApReqpatientInfo = new VIMTVIASchedCancApReqpatient { branelor_mpiPid = patient?.cvt_ICN, branelor_name = patient?.FullName }
             };
-        }
-
-        /// <summary>Closes the connection to CRM.</summary>
-        public void Dispose()
-        {
-            OrganizationServiceProxy?.Dispose();
         }
     }
 }
