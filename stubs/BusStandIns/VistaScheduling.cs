@@ -17,7 +17,6 @@ namespace BusStandIns
             public string ClinicName;
             public string FacilityId;
             public string FacilityName;
-            public string Length;
         }
 
         public static readonly Dictionary<Tuple<string, string, string>, Booking> Kept = new Dictionary<Tuple<string, string, string>, Booking>();
@@ -77,7 +76,7 @@ namespace BusStandIns
                 {
                     answer.branelor_id = Guid.NewGuid().ToString("N");
                     var facility = appointment.VIMTVIASchdMakeApptReqfacilityInfo;
-                    VistaBookings.Kept[key] = new VistaBookings.Booking { Id = answer.branelor_id, ClinicName = clinic.branelor_name, FacilityId = facility?.branelor_id, FacilityName = facility?.branelor_name, Length = appointment.branelor_appointmentLength };
+                    VistaBookings.Kept[key] = new VistaBookings.Booking { Id = answer.branelor_id, ClinicName = clinic.branelor_name, FacilityId = facility?.branelor_id, FacilityName = facility?.branelor_name };
                 }
             }
             return new VIMTVIASchdMakeApptmakeAppointmentResponse { VIMTVIASchdMakeApptappointmentTOInfo = answer };

@@ -45,19 +45,9 @@ namespace PRINENOR.TMP.Integration.Plugins.Shared
         public static Guid CreateIntegrationResult(string name, bool exceptionOccured, string errorMessage, string brivanexRequest, string serializedInstance, string brivanexResponse,
             string brivanexRequestMessageType, string brivanexResponseMessageType, string brivanexMessageRegistryName, Guid serviceAppointmentId, IOrganizationService organizationService)
         {
-            var integrationResult = new branelor_integrationresult
-            {
-                branelor_name = name,
-                branelor_error = errorMessage,
-                branelor_vimtrequest = brivanexRequest,
-                branelor_integrationrequest = serializedInstance,
-                branelor_vimtresponse = brivanexResponse,
-                branelor_status = new OptionSetValue((int)(exceptionOccured ? branelor_integrationresultmcs_status.Error : branelor_integrationresultmcs_status.Success)),
-                branelor_BrivanexRequestMessageType = brivanexRequestMessageType,
-                branelor_BrivanexResponseMessageType = brivanexResponseMessageType,
-                branelor_BrivanexMessageRegistryName = brivanexMessageRegistryName,
-                branelor_serviceappointmentid = new EntityReference(DataModel.ServiceAppointment.EntityLogicalName, serviceAppointmentId)
-            };
+            var integrationResult = NewIntegrationResult(name, exceptionOccured, errorMessage, brivanexRequest, serializedInstance, brivanexResponse,
+                brivanexRequestMessageType, brivanexResponseMessageType, brivanexMessageRegistryName);
+            integrationResult.branelor_serviceappointmentid = new EntityReference(DataModel.ServiceAppointment.EntityLogicalName, serviceAppointmentId);
             return organizationService.Create(integrationResult);
         }
 
@@ -68,18 +58,10 @@ namespace PRINENOR.TMP.Integration.Plugins.Shared
         public static Guid CreateIntegrationResultOnBrivanexFailure(string name, string errorMessage, string serializedRequest, string brivanexRequestMessageType, string brivanexResponseMessageType,
             string brivanexMessageRegistryName, Guid serviceAppointmentId, IOrganizationService organizationService, bool retry)
         {
-            var integrationResult = new branelor_integrationresult
-            {
-                branelor_name = name,
-                branelor_error = errorMessage,
-                branelor_vimtrequest = serializedRequest,
-                branelor_status = new OptionSetValue((int)branelor_integrationresultmcs_status.Error),
-                branelor_BrivanexRequestMessageType = brivanexRequestMessageType,
-                branelor_BrivanexResponseMessageType = brivanexResponseMessageType,
-                branelor_BrivanexMessageRegistryName = brivanexMessageRegistryName,
-                branelor_serviceappointmentid = new EntityReference(DataModel.ServiceAppointment.EntityLogicalName, serviceAppointmentId),
-                branelor_retry = retry
-            };
+            var integrationResult = NewIntegrationResult(name, true, errorMessage, serializedRequest, null, null,
+                brivanexRequestMessageType, brivanexResponseMessageType, brivanexMessageRegistryName);
+            integrationResult.branelor_serviceappointmentid = new EntityReference(DataModel.ServiceAppointment.EntityLogicalName, serviceAppointmentId);
+            integrationResult.branelor_retry = retry;
             return organizationService.Create(integrationResult);
         }
 
@@ -87,7 +69,28 @@ namespace PRINENOR.TMP.Integration.Plugins.Shared
         public static Guid CreateAppointmentIntegrationResult(string name, bool exceptionOccured, string errorMessage, string brivanexRequest, string serializedInstance, string brivanexResponse,
             string brivanexRequestMessageType, string brivanexResponseMessageType, string brivanexMessageRegistryName, Guid appointmentId, IOrganizationService organizationService, bool retry)
         {
-            var integrationResult = new branelor_integrationresult
+            var integrationResult = NewIntegrationResult(name, exceptionOccured, errorMessage, brivanexRequest, serializedInstance, brivanexResponse,
+                brivanexRequestMessageType, brivanexResponseMessageType, brivanexMessageRegistryName);
+            integrationResult.branelor_appointmentid = new EntityReference(Appointment.EntityLogicalName, appointmentId);
+            integrationResult.branelor_retry = retry;
+            return organizationService.Create(integrationResult);
+        }
+
+        /// <summary>Records a call for a group appointment that did not reach the bus, as an Error result.</summary>
+        public static Guid CreateAppointmentIntegrationResultOnBrivanexFailure(string name, string errorMessage, string serializedRequest, string brivanexRequestMessageType, string brivanexResponseMessageType,
+            string brivanexMessageRegistryName, Guid appointmentId, IOrganizationService organizationService)
+        {
+            var integrationResult = NewIntegrationResult(name, true, errorMessage, serializedRequest, null, null,
+                brivanexRequestMessageType, brivanexResponseMessageType, brivanexMessageRegistryName);
+            integrationResult.branelor_appointmentid = new EntityReference(Appointment.EntityLogicalName, appointmentId);
+            return organizationService.Create(integrationResult);
+        }
+
+        /// <summary>The record of one call: what was sent and received, and whether it failed.</summary>
+        private static branelor_integrationresult NewIntegrationResult(string name, bool exceptionOccured, string errorMessage, string brivanexRequest, string serializedInstance, string brivanexResponse,
+            string brivanexRequestMessageType, string brivanexResponseMessageType, string brivanexMessageRegistryName)
+        {
+            return new branelor_integrationresult
             {
                 branelor_name = name,
                 branelor_error = errorMessage,
@@ -97,29 +100,8 @@ namespace PRINENOR.TMP.Integration.Plugins.Shared
                 branelor_status = new OptionSetValue((int)(exceptionOccured ? branelor_integrationresultmcs_status.Error : branelor_integrationresultmcs_status.Success)),
                 branelor_BrivanexRequestMessageType = brivanexRequestMessageType,
                 branelor_BrivanexResponseMessageType = brivanexResponseMessageType,
-                branelor_BrivanexMessageRegistryName = brivanexMessageRegistryName,
-                branelor_appointmentid = new EntityReference(Appointment.EntityLogicalName, appointmentId),
-                branelor_retry = retry
+                branelor_BrivanexMessageRegistryName = brivanexMessageRegistryName
             };
-            return organizationService.Create(integrationResult);
-        }
-
-        /// <summary>Records a call for a group appointment that did not reach the bus, as an Error result.</summary>
-        public static Guid CreateAppointmentIntegrationResultOnBrivanexFailure(string name, string errorMessage, string serializedRequest, string brivanexRequestMessageType, string brivanexResponseMessageType,
-            string brivanexMessageRegistryName, Guid appointmentId, IOrganizationService organizationService)
-        {
-            var integrationResult = new branelor_integrationresult
-            {
-                branelor_name = name,
-                branelor_error = errorMessage,
-                branelor_vimtrequest = serializedRequest,
-                branelor_status = new OptionSetValue((int)branelor_integrationresultmcs_status.Error),
-                branelor_BrivanexRequestMessageType = brivanexRequestMessageType,
-                branelor_BrivanexResponseMessageType = brivanexResponseMessageType,
-                branelor_BrivanexMessageRegistryName = brivanexMessageRegistryName,
-                branelor_appointmentid = new EntityReference(Appointment.EntityLogicalName, appointmentId)
-            };
-            return organizationService.Create(integrationResult);
         }
 
         /// <summary>Marks a failed result whose retry succeeded.</summary>
