@@ -8,14 +8,14 @@ namespace PRINENOR.TMP.Tests.Vista
     [Collection("vista")]
     public class GroupBookingTests
     {
-        private static MakeGroupAppointmentResponseMessage Book(VistaData data)
+        private static MakeGroupAppointmentResponseMessage Book(VistaData data, string appointment = VistaData.GroupAppointment)
         {
             data.Publish();
             return (MakeGroupAppointmentResponseMessage)MessageBus.Dispatch(new MakeGroupAppointmentRequestMessage
             {
                 OrganizationName = "TMP",
                 UserId = Guid.Parse(VistaData.User),
-                AppointmentId = Guid.Parse(VistaData.GroupAppointment),
+                AppointmentId = Guid.Parse(appointment),
                 SAMLToken = "saml"
             });
         }
@@ -41,6 +41,32 @@ namespace PRINENOR.TMP.Tests.Vista
             Assert.Equal(VistaData.Eastern(start, 5), response.ProVistaAppointment.LocalStartTime);
             Assert.Equal(Guid.Parse(VistaData.GroupAppointment), response.PatVistaAppointment.AppointmentId);
             Assert.Contains("<MakeGroupAppointmentRequestMessage", response.BrivanexRequest);
+        }
+
+        [Fact]
+        public void EachPatientOfAGroupIsBookedAndCancelledOnBothSides()
+        {
+            var data = new VistaData();
+
+            var first = Book(data);
+            var second = Book(data, VistaData.SecondGroupAppointment);
+
+            foreach (var response in new[] { first, second })
+            {
+                Assert.Equal(VistaAppointmentStatus.Made, response.PatVistaAppointment.Status);
+                Assert.Equal(VistaAppointmentStatus.Made, response.ProVistaAppointment.Status);
+            }
+            Assert.Equal("1012345678V222222", second.ProVistaAppointment.PatientIcn);
+            // Cancelling the first patient leaves the second's bookings to be cancelled on their own.
+            foreach (var appointment in new[] { VistaData.GroupAppointment, VistaData.SecondGroupAppointment })
+            {
+                var cancel = (CancelGroupAppointmentResponseMessage)MessageBus.Dispatch(new CancelGroupAppointmentRequestMessage
+                {
+                    OrganizationName = "TMP", UserId = Guid.Parse(VistaData.User), AppointmentId = Guid.Parse(appointment), WholeAppointmentCanceled = true
+                });
+                Assert.Equal(VistaAppointmentStatus.Cancelled, cancel.PatVistaAppointment.Status);
+                Assert.Equal(VistaAppointmentStatus.Cancelled, cancel.ProVistaAppointment.Status);
+            }
         }
 
         [Fact]

@@ -20,6 +20,7 @@ namespace PRINENOR.TMP.Tests.Vista
     {
         public const string User = "11111111-0000-0000-0000-000000000001";
         public const string GroupAppointment = "44444444-0000-0000-0000-000000000021";
+        public const string SecondGroupAppointment = "44444444-0000-0000-0000-000000000022";
         public const string GroupServiceAppointment = "33333333-0000-0000-0000-000000000021";
         public const string ClinicBased = "33333333-0000-0000-0000-000000000011";
         public const string HomeMobile = "33333333-0000-0000-0000-000000000012";

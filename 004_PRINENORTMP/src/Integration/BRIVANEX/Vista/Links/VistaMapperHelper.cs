@@ -21,13 +21,12 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
         }
 
         /// <summary>
-        /// The patient of a side: the first contact of the side's record (the group appointment's
-        /// attendees on the patient side of a group, else the service appointment's customers), or
-        /// null when the record has none.
+        /// The patient both sides book for: the first contact of the group appointment's attendees
+        /// for a group, else of the service appointment's customers, or null when there is none.
         /// </summary>
         public static Contact GetPatient(IOrganizationService organizationService, ServiceAppointment serviceAppointment, Appointment appointment, Side side, bool isGroup)
         {
-            var parties = isGroup && side == Side.Patient ? appointment?.RequiredAttendees : serviceAppointment?.Customers;
+            var parties = isGroup ? appointment?.RequiredAttendees : serviceAppointment?.Customers;
             var patient = parties?.FirstOrDefault(p => p.PartyId != null && p.PartyId.LogicalName == Contact.EntityLogicalName);
             if (patient == null) return null;
             using (var xrm = new Xrm(organizationService))

@@ -49,8 +49,8 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
         public CancelGroupAppointmentResponseMessage CancelGroupAppointmentResponseMessage { get; set; }
 
         /// <summary>
-        /// The query bean of one side's cancellation: the side's site and the patient the side's
-        /// record holds.
+        /// The query bean of one side's cancellation: the side's site and the group appointment's
+        /// patient.
         /// </summary>
         public VIMTVIASchedCancApReqqueryBean GetQueryBean(Side side)
         {
