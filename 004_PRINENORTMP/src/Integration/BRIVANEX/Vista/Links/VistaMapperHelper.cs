@@ -24,7 +24,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
         /// The patient both sides book for: the first contact of the group appointment's attendees
         /// for a group, else of the service appointment's customers, or null when there is none.
         /// </summary>
-        public static Contact GetPatient(IOrganizationService organizationService, ServiceAppointment serviceAppointment, Appointment appointment, Side side, bool isGroup)
+        public static Contact GetPatient(IOrganizationService organizationService, ServiceAppointment serviceAppointment, Appointment appointment, bool isGroup)
         {
             var parties = isGroup ? appointment?.RequiredAttendees : serviceAppointment?.Customers;
             var patient = parties?.FirstOrDefault(p => p.PartyId != null && p.PartyId.LogicalName == Contact.EntityLogicalName);

@@ -17,14 +17,14 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Mappers
         public VIMTVIASchdMakeApptmakeAppointmentRequest MapMakeAppointmentRequest(MakeGroupAppointmentStateObject state, Side side)
         {
             return MapMakeAppointmentRequest(side, side == Side.Patient ? state.PatFacility : state.ProFacility, side == Side.Patient ? state.PatClinic : state.ProClinic,
-                VistaMapperHelper.GetPatient(state.OrganizationServiceProxy, state.ServiceAppointment, state.CrmAppointment, side, true),
+                VistaMapperHelper.GetPatient(state.OrganizationServiceProxy, state.ServiceAppointment, state.CrmAppointment, true),
                 state.ServiceAppointment, state.AppointmentType, state.VistaAppointmentPurpose, state.VistaAppointmentType, state.UserId, state.OrganizationName);
         }
 
         public VIMTVIASchdMakeApptmakeAppointmentRequest MapMakeAppointmentRequest(MakeAppointmentStateObject state, Side side)
         {
             return MapMakeAppointmentRequest(side, side == Side.Patient ? state.PatFacility : state.ProFacility, side == Side.Patient ? state.PatClinic : state.ProClinic,
-                VistaMapperHelper.GetPatient(state.OrganizationServiceProxy, state.ServiceAppointment, state.CrmAppointment, side, false),
+                VistaMapperHelper.GetPatient(state.OrganizationServiceProxy, state.ServiceAppointment, state.CrmAppointment, false),
                 state.ServiceAppointment, state.AppointmentType, state.VistaAppointmentPurpose, state.VistaAppointmentType, state.UserId, state.OrganizationName);
         }
 

@@ -55,7 +55,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.StateObject
         public VIMTVIASchedCancApReqqueryBean GetQueryBean(Side side)
         {
             var facility = side == Side.Patient ? PatientFacility : ProviderFacility;
-            var patient = VistaMapperHelper.GetPatient(OrganizationServiceProxy, ServiceAppointment, CrmAppointment, side, true);
+            var patient = VistaMapperHelper.GetPatient(OrganizationServiceProxy, ServiceAppointment, CrmAppointment, true);
             return new VIMTVIASchedCancApReqqueryBean
             {
                 VIMTVIASchedCancApReqproviderInfo = new VIMTVIASchedCancApReqprovider { branelor_loginSiteCode = facility?.branelor_StationNumber },
