@@ -19,11 +19,11 @@ namespace PRINENOR.TMP.Tests.Vista
             return new MakeGroupAppointmentRequestMessage { OrganizationName = "TMP", UserId = Guid.Parse(VistaData.User), AppointmentId = Guid.Parse(VistaData.GroupAppointment) };
         }
 
-        private static CancelGroupAppointmentRequestMessage GroupCancel(bool whole = true, int individualStatus = 0)
+        internal static CancelGroupAppointmentRequestMessage GroupCancel(bool whole = true, int individualStatus = 0, string appointment = VistaData.GroupAppointment)
         {
             return new CancelGroupAppointmentRequestMessage
             {
-                OrganizationName = "TMP", UserId = Guid.Parse(VistaData.User), AppointmentId = Guid.Parse(VistaData.GroupAppointment),
+                OrganizationName = "TMP", UserId = Guid.Parse(VistaData.User), AppointmentId = Guid.Parse(appointment),
                 WholeAppointmentCanceled = whole, CancelIndividualStatus = individualStatus
             };
         }

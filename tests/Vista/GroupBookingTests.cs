@@ -60,10 +60,7 @@ namespace PRINENOR.TMP.Tests.Vista
             // Cancelling the first patient leaves the second's bookings to be cancelled on their own.
             foreach (var appointment in new[] { VistaData.GroupAppointment, VistaData.SecondGroupAppointment })
             {
-                var cancel = (CancelGroupAppointmentResponseMessage)MessageBus.Dispatch(new CancelGroupAppointmentRequestMessage
-                {
-                    OrganizationName = "TMP", UserId = Guid.Parse(VistaData.User), AppointmentId = Guid.Parse(appointment), WholeAppointmentCanceled = true
-                });
+                var cancel = (CancelGroupAppointmentResponseMessage)MessageBus.Dispatch(CancellationTests.GroupCancel(appointment: appointment));
                 Assert.Equal(VistaAppointmentStatus.Cancelled, cancel.PatVistaAppointment.Status);
                 Assert.Equal(VistaAppointmentStatus.Cancelled, cancel.ProVistaAppointment.Status);
             }
