@@ -3,6 +3,7 @@ using System.Linq;
 using Microsoft.Xrm.Sdk;
 using PRINENOR.TMP.DataModel;
 using PRINENOR.TMP.Integration.Plugins.IntegrationResult;
+using PRINENOR.TMP.Integration.Plugins.Messages;
 using PRINENOR.TMP.Integration.Plugins.ServiceAppointment;
 using PRINENOR.TMP.OptionSets;
 using Xunit;
@@ -28,6 +29,13 @@ namespace PRINENOR.TMP.Tests.Plugins
         private static void Retry(Organisation crm, branelor_integrationresult result, bool retry = true)
         {
             crm.Update(new branelor_integrationresult { Id = result.Id, branelor_retry = retry });
+        }
+
+        /// <summary>Points the "BRIVANEX URL" setting of an organisation made with the closed bus at the bus.</summary>
+        private static void OpenTheBus(Organisation crm)
+        {
+            var setting = crm.Service.RetrieveMultiple(new Microsoft.Xrm.Sdk.Query.QueryExpression(branelor_integrationsetting.EntityLogicalName)).Entities.Single();
+            crm.Update(new branelor_integrationsetting { Id = setting.Id, branelor_value = BusFixture.BusUrl });
         }
 
         [Fact]
@@ -68,8 +76,7 @@ namespace PRINENOR.TMP.Tests.Plugins
             var failed = Assert.Single(crm.Results());
             Assert.Equal((int)branelor_integrationresultmcs_status.Error, failed.branelor_status.Value);
             Assert.Null(crm.Appointment().cvt_ProxyAddCompleted);
-            var setting = crm.Service.RetrieveMultiple(new Microsoft.Xrm.Sdk.Query.QueryExpression(branelor_integrationsetting.EntityLogicalName)).Entities.Single();
-            crm.Update(new branelor_integrationsetting { Id = setting.Id, branelor_value = BusFixture.BusUrl });
+            OpenTheBus(crm);
 
             Retry(crm, failed);
 
@@ -77,6 +84,23 @@ namespace PRINENOR.TMP.Tests.Plugins
             var results = crm.Results();
             Assert.Equal((int)branelor_integrationresultmcs_status.ErrorRetrySuccess, results.Single(r => r.Id == failed.Id).branelor_status.Value);
             Assert.Equal((int)branelor_integrationresultmcs_status.Success, results.Single(r => r.Id != failed.Id).branelor_status.Value);
+        }
+
+        [Fact]
+        public void RetryOfAFailedRoomOnACanceledAppointmentMakesNoRoom()
+        {
+            var crm = new Organisation(busUrl: BusFixture.ClosedUrl).Only(typeof(ServiceAppointmentVmrUpdatePostStage), typeof(IntegrationResultUpdateRetryPostStage));
+            crm.Update(new ServiceAppointment { Id = crm.AppointmentId, cvt_ProxyAddCompleted = true });
+            var failed = Assert.Single(crm.Results());
+            crm.Update(new ServiceAppointment { Id = crm.AppointmentId, StateCode = ServiceAppointmentState.Canceled, StatusCode = new OptionSetValue((int)serviceappointment_statuscode.Patient_Cancel) });
+            OpenTheBus(crm);
+
+            Retry(crm, failed);
+
+            var delete = VRMRest.Utility.SendReceive<VirtualMeetingRoomDeleteResponseMessage>(new Uri(BusFixture.BusUrl), MessageRegistry.VirtualMeetingRoomDeleteRequestMessage,
+                new VirtualMeetingRoomDeleteRequestMessage { AppointmentId = crm.AppointmentId });
+            Assert.True(delete.ExceptionOccured, "a room was made for the canceled appointment");
+            Assert.Equal((int)branelor_integrationresultmcs_status.Error, Assert.Single(crm.Results()).branelor_status.Value);
         }
 
         [Fact]

@@ -113,9 +113,13 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
                         || appointment.StateCode.Value == AppointmentState.Open) { return; }
                     }
 
-                    // The request is resent before the switch below checks appointment state for
-                    // meeting-room messages. A create or delete call therefore goes out even when
-                    // the switch then returns early for a state mismatch.
+                    // A meeting-room create is resent only for a Scheduled service activity and a
+                    // delete only for a Canceled one, the states in which the switch below applies
+                    // their outcome; in any other state no call goes out.
+                    if (serviceAppointment != null
+                    && ((brivanexMessageRegistryName == "TMP.VYOPTA#VirtualMeetingRoomCreateRequestMessage" && serviceAppointment.StateCode.Value != ServiceAppointmentState.Scheduled)
+                    || (brivanexMessageRegistryName == "TMP.VYOPTA#VirtualMeetingRoomDeleteRequestMessage" && serviceAppointment.StateCode.Value != ServiceAppointmentState.Canceled))) { return; }
+
                     object brivanexResponse = IntegrationPluginHelpers.InvokeBrivanexDynamically(brivanexRequestType, brivanexResponseType, brivanexRequest, brivanexMessageRegistryName, BrivanexUrl);
 
                     // Process the BRIVANEX response based on the message registry name.
@@ -135,8 +139,7 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
                             if (serviceAppointment == null) { throw new InvalidPluginExecutionException("Service Appointment cannot be null"); }
                             if (!serviceAppointment.StateCode.HasValue) { throw new InvalidPluginExecutionException("Service Appointment State Code cannot be null"); }
                             // The meeting-room create outcome is applied only while the service
-                            // activity is Scheduled. In any other state the response is dropped
-                            // without a record.
+                            // activity is Scheduled; in any other state the request was not sent.
                             if (serviceAppointment.StateCode.Value != ServiceAppointmentState.Scheduled) { return; }
                             var virtualMeetingRoomCreateResponseMessage = brivanexResponse as VirtualMeetingRoomCreateResponseMessage;
                             if (virtualMeetingRoomCreateResponseMessage == null) { throw new InvalidPluginExecutionException($"Exception casting BRIVANEX response to type {typeof(VirtualMeetingRoomCreateResponseMessage)}"); }
@@ -146,7 +149,7 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
                             if (serviceAppointment == null) { throw new InvalidPluginExecutionException("Service Appointment cannot be null"); }
                             if (!serviceAppointment.StateCode.HasValue) { throw new InvalidPluginExecutionException("Service Appointment State Code cannot be null"); }
                             // The meeting-room delete outcome is applied only to a Canceled
-                            // service activity.
+                            // service activity; in any other state the request was not sent.
                             if (serviceAppointment.StateCode.Value != ServiceAppointmentState.Canceled) { return; }
                             var virtualMeetingRoomDeleteResponseMessage = brivanexResponse as VirtualMeetingRoomDeleteResponseMessage;
                             if (virtualMeetingRoomDeleteResponseMessage == null) { throw new InvalidPluginExecutionException($"Exception casting BRIVANEX response to type {typeof(VirtualMeetingRoomDeleteResponseMessage)}"); }

@@ -178,7 +178,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
         private VirtualMeetingRoomCreateResponseMessage CreateAndSendVirtualMeetingRoom(ServiceAppointment serviceAppointment, Guid userId, string organizationName)
         {
             // Set Participants.
-            var activityParty = serviceAppointment.Customers.FirstOrDefault(p => p.PartyId.LogicalName == Contact.EntityLogicalName);
+            var activityParty = serviceAppointment.Customers.FirstOrDefault(p => p.PartyId?.LogicalName == Contact.EntityLogicalName);
 
             if (activityParty == null)
                 throw new InvalidPluginExecutionException($"Patient cannot be null.");
@@ -188,7 +188,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
 
             var patientId = activityParty.PartyId.Id;
 
-            var activityParty1 = serviceAppointment.Resources.FirstOrDefault(r => r.PartyId.LogicalName == SystemUser.EntityLogicalName);
+            var activityParty1 = serviceAppointment.Resources.FirstOrDefault(r => r.PartyId?.LogicalName == SystemUser.EntityLogicalName);
 
             if (activityParty1 == null)
                 throw new InvalidPluginExecutionException($"Provider cannot be null.");
