@@ -69,6 +69,19 @@ namespace PRINENOR.TMP.Tests.Vista
         }
 
         [Fact]
+        public void AFacilityWithoutATimeZoneBooksAtTheUtcTime()
+        {
+            var data = new VistaData();
+            data.Record("branelor_facility", "66666666-0000-0000-0000-000000000001").Attributes.Remove("branelor_timezone");
+
+            var response = Book(data, VistaData.ClinicBased);
+
+            Assert.Equal(VistaAppointmentStatus.Made, response.PatVistaAppointment.Status);
+            var start = (DateTime)data.Record("serviceappointment", VistaData.ClinicBased)["scheduledstart"];
+            Assert.Equal(start.ToString("yyyyMMdd.HHmm").TrimEnd('0'), response.PatVistaAppointment.LocalStartTime);
+        }
+
+        [Fact]
         public void APatientSideWithoutAVistaClinicAtItsSiteIsReported()
         {
             var response = Book(new VistaData(), VistaData.OtherSite);

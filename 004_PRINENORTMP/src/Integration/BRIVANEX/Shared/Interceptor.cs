@@ -13,10 +13,10 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
         {
             
             string calledMethod;
-            // Uses the declaring type's full name, so the log names the class, not the method; the
-            // bare method name is used only when there is no declaring type.
+            // Names the method after its declaring type's full name; the bare method name is used
+            // only when there is no declaring type.
             calledMethod = input.MethodBase.DeclaringType != null
-                ? input.MethodBase.DeclaringType.FullName
+                ? input.MethodBase.DeclaringType.FullName + "." + input.MethodBase.Name
                 : input.MethodBase.Name;
             // Trims the namespace prefixes so log lines stay short.
             calledMethod = calledMethod.Replace("PRINENOR.TMP.Integration.BRIVANEX.", string.Empty);

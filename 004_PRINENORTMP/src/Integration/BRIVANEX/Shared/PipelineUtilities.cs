@@ -140,7 +140,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
                 }
                 serializer.Serialize(stream, classInstance, serializerNamespaces);
 
-                return Encoding.ASCII.GetString(stream.ToArray());
+                return Encoding.UTF8.GetString(stream.ToArray());
             }
         }
 
@@ -418,6 +418,9 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
                     uiTimeZoneKeyName = "Atlantic Standard Time";
                     break;
             }
+
+            // A code not listed has no zone, and so no daylight saving.
+            if (uiTimeZoneKeyName == string.Empty) return result;
 
             // A Utc-kind value is first converted into that zone before the check. An
             // Unspecified-kind value is taken as already being that zone's local time.

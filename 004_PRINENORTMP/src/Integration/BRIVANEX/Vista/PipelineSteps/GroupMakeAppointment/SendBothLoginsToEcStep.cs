@@ -72,10 +72,9 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupMakeAppoint
                 // this request.
                 state.EcProcessingTimeMs += (int)stopWatch.ElapsedMilliseconds;
 
-                // Both requests are dereferenced here, so a null request on either side throws
-                // unless one of the early returns above caught it.
-                state.ProEcRequest.VIMTVIASchdMakeApptReqqueryBeanInfo.VIMTVIASchdMakeApptReqproviderInfo.branelor_userId = proDto.userId;
-                state.PatEcRequest.VIMTVIASchdMakeApptReqqueryBeanInfo.VIMTVIASchdMakeApptReqproviderInfo.branelor_userId = patDto.userId;
+                // Requests that were never mapped (null) are skipped rather than given a user id.
+                if (state.ProEcRequest != null) state.ProEcRequest.VIMTVIASchdMakeApptReqqueryBeanInfo.VIMTVIASchdMakeApptReqproviderInfo.branelor_userId = proDto.userId;
+                if (state.PatEcRequest != null) state.PatEcRequest.VIMTVIASchdMakeApptReqqueryBeanInfo.VIMTVIASchdMakeApptReqproviderInfo.branelor_userId = patDto.userId;
             }
         }
     }

@@ -49,12 +49,11 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.MakeAppointment
 
                 var matches = new List<Guid>();
 
-                // A provider found both in a group and directly is added twice, so SystemUsers can
-                // hold duplicates.
+                // A provider found both in a group and directly is added once.
                 foreach (var pro in providerGuids)
                 {
                     if (resourceLookupGuid.Contains(pro)) matches.Add(pro);
-                    if (explicitUserList.Contains(pro)) matches.Add(pro);
+                    else if (explicitUserList.Contains(pro)) matches.Add(pro);
                 }
 
                 foreach (var match in matches)
