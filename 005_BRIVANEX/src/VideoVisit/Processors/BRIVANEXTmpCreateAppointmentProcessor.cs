@@ -243,10 +243,12 @@ namespace BRIVANEX.VideoVisit.Processors
                         // Matching is done on the lower-cased message, so the phrases below must
                         // be written in lower case.
                         string exceptionMessage = ex.Message.ToLower();
-                        // A "no records" failure returns an empty response with no error flag and
-                        // nothing logged as an error.
+                        // A "no records" failure is returned flagged like the known failures below,
+                        // and is not written to the error log either.
                         if (exceptionMessage.Contains("no records"))
                         {
+                            vimppCreateAppointmentResponse.ExceptionOccured = true;
+                            vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
                             return vimppCreateAppointmentResponse;
                         }
 

@@ -271,10 +271,12 @@ namespace BRIVANEX.VideoVisit.Processors
                         // The lowercased message drives the checks below and is what the caller
                         // sees in ExceptionMessage.
                         string tmp = ex.Message.ToLower();
-                        // A "no records" failure returns an empty response with no error flag and
-                        // nothing in the error log.
+                        // A "no records" failure is returned flagged like the known failures below,
+                        // and is not written to the error log either.
                         if (tmp.Contains("no records"))
                         {
+                            response.ExceptionOccured = true;
+                            response.ExceptionMessage = tmp;
                             return response;
                         }
                         else if (tmp.Contains("shareexception"))
