@@ -75,10 +75,9 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
                         return;
                     }
 
-                    // Only records whose status is Error are resent through the dynamic path. The
-                    // option set is compared through GetHashCode, which for OptionSetValue yields
-                    // the integer value. A missing status also exits.
-                    if (integrationResult.branelor_status == null || integrationResult.branelor_status.GetHashCode() != (int)branelor_integrationresultmcs_status.Error) { return; }
+                    // Only records whose status is Error are resent through the dynamic path. A
+                    // missing status also exits.
+                    if (integrationResult.branelor_status == null || integrationResult.branelor_status.Value != (int)branelor_integrationresultmcs_status.Error) { return; }
 
                     // Perform the Retry of the BRIVANEX Request.
                     var brivanexRequestType = System.Type.GetType(integrationResult.branelor_BrivanexRequestMessageType);
@@ -199,7 +198,7 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
                 // Cancel takes priority: a registry name containing "delete" never queries earlier
                 // results for create-versus-update.
                 var cancelRequest = integrationResult.branelor_BrivanexMessageRegistryName.ToLower().Contains("delete");
-                var createUpdateRequest = cancelRequest ? false : GetVistaMessageType(integrationResult); //True - Create, False - Update
+                var createUpdateRequest = !cancelRequest && GetVistaMessageType(integrationResult); //True - Create, False - Update
                 var serviceAppointment = integrationResult.branelor_serviceappointmentid != null ? xrmCrmContext.ServiceAppointmentSet
                     .FirstOrDefault(s => s.Id == integrationResult.branelor_serviceappointmentid.Id) : null;
                 var groupAppointment = integrationResult.branelor_appointmentid != null ? xrmCrmContext.AppointmentSet
@@ -462,7 +461,7 @@ namespace PRINENOR.TMP.Integration.Plugins.IntegrationResult
             if (exceptionMessage != null) { Logger.WriteToFile("Error in Group Cancel Response"); }
             else
             {
-                var statusCode = (int)IntegrationPluginHelpers.WriteVistaResults(videoVisitDeleteResponseMessage.WriteResults, PrimaryEntity.Id, appointment.Id, Guid.Empty, "cancel", OrganizationService, Logger, 0);
+                IntegrationPluginHelpers.WriteVistaResults(videoVisitDeleteResponseMessage.WriteResults, PrimaryEntity.Id, appointment.Id, Guid.Empty, "cancel", OrganizationService, Logger, 0);
             }
         }
 

@@ -58,7 +58,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
                     BrivanexUrl = xrmIntegrationSetting.branelor_value;
 
                     Logger.WriteDebugMessage("Beginning SendProxyAdd");
-                    var proxyAddResponseMessage = SendProxyAdd(serviceAppointment, ((IExecutionContext)PluginExecutionContext).InitiatingUserId, ((IExecutionContext)PluginExecutionContext).OrganizationName);
+                    var proxyAddResponseMessage = SendProxyAdd(serviceAppointment, PluginExecutionContext.InitiatingUserId, PluginExecutionContext.OrganizationName);
                     Logger.WriteDebugMessage("Finished SendProxyAdd");
 
                     // A null response means the send failed and a failure result was recorded.
@@ -90,7 +90,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
         /// </summary>
         private ProxyAddResponseMessage SendProxyAdd(ServiceAppointment serviceAppointment, Guid userId, string organizationName)
         {
-            var activityParty = serviceAppointment.Customers?.FirstOrDefault(p => p.PartyId.LogicalName == Contact.EntityLogicalName);
+            var patientParty = serviceAppointment.Customers?.FirstOrDefault(p => p.PartyId.LogicalName == Contact.EntityLogicalName);
 
             var proxyAddRequestMessage = new ProxyAddRequestMessage
             {
@@ -98,7 +98,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
                 UserId = userId,
                 OrganizationName = organizationName,
                 AppointmentId = serviceAppointment.Id,
-                PatientId = activityParty?.PartyId.Id ?? Guid.Empty
+                PatientId = patientParty?.PartyId.Id ?? Guid.Empty
             };
 
             var serializedInstance = IntegrationPluginHelpers.SerializeInstance(proxyAddRequestMessage);

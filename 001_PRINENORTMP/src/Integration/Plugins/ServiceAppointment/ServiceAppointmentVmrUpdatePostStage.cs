@@ -95,7 +95,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
                         }
 
                         if (serviceAppointment.StatusCode == null ||
-                            serviceAppointment.StatusCode.GetHashCode() != (3))
+                            serviceAppointment.StatusCode.Value != (int)OptionSets.serviceappointment_statuscode.Pending)
                         {
                             throw new InvalidPluginExecutionException("Service Appointment is not in Pending Status.");
                         }
@@ -104,7 +104,7 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
                         Logger.WriteDebugMessage("Beginning CreateAndSendVirtualMeetingRoom");
                         // The request carries the initiating user, not the user the plugin
                         // executes as.
-                        var virtualMeetingRoomCreateResponseMessage = CreateAndSendVirtualMeetingRoom(serviceAppointment, ((IExecutionContext)PluginExecutionContext).InitiatingUserId, ((IExecutionContext)PluginExecutionContext).OrganizationName);
+                        var virtualMeetingRoomCreateResponseMessage = CreateAndSendVirtualMeetingRoom(serviceAppointment, PluginExecutionContext.InitiatingUserId, PluginExecutionContext.OrganizationName);
                         Logger.WriteDebugMessage("Finished CreateAndSendVirtualMeetingRoom");
 
                         // A null response means the send failed and a failure result was already
@@ -178,25 +178,25 @@ namespace PRINENOR.TMP.Integration.Plugins.ServiceAppointment
         private VirtualMeetingRoomCreateResponseMessage CreateAndSendVirtualMeetingRoom(ServiceAppointment serviceAppointment, Guid userId, string organizationName)
         {
             // Set Participants.
-            var activityParty = serviceAppointment.Customers.FirstOrDefault(p => p.PartyId?.LogicalName == Contact.EntityLogicalName);
+            var patientParty = serviceAppointment.Customers.FirstOrDefault(p => p.PartyId?.LogicalName == Contact.EntityLogicalName);
 
-            if (activityParty == null)
+            if (patientParty == null)
                 throw new InvalidPluginExecutionException($"Patient cannot be null.");
 
-            if (activityParty.PartyId == null)
+            if (patientParty.PartyId == null)
                 throw new InvalidPluginExecutionException($"The Patient PartyId cannot be null.");
 
-            var patientId = activityParty.PartyId.Id;
+            var patientId = patientParty.PartyId.Id;
 
-            var activityParty1 = serviceAppointment.Resources.FirstOrDefault(r => r.PartyId?.LogicalName == SystemUser.EntityLogicalName);
+            var providerParty = serviceAppointment.Resources.FirstOrDefault(r => r.PartyId?.LogicalName == SystemUser.EntityLogicalName);
 
-            if (activityParty1 == null)
+            if (providerParty == null)
                 throw new InvalidPluginExecutionException($"Provider cannot be null.");
 
-            if (activityParty1.PartyId == null)
+            if (providerParty.PartyId == null)
                 throw new InvalidPluginExecutionException($"The Provider PartyId cannot be null.");
 
-            var providerId = activityParty1.PartyId.Id;
+            var providerId = providerParty.PartyId.Id;
 
             var virtualMeetingRoomCreateRequestMessage = new VirtualMeetingRoomCreateRequestMessage
             {
