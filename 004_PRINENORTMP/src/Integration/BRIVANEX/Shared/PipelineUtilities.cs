@@ -109,8 +109,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
 	        var serializer = new XmlSerializer(typeof(T));
 	        using (var reader = new StringReader(payload))
 	        {
-	            var deserialized = (T)serializer.Deserialize(reader);
-	            return deserialized; 
+	            return (T)serializer.Deserialize(reader);
 	        }
 	    }
 
@@ -334,64 +333,59 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
         /// when the zone is in daylight saving. For example, Eastern (35) at 15:00 UTC in July
         /// gives -5 + 1 = -4, so 11:00.
         /// </summary>
-        public static DateTime ConvertUtcToLocal(this branelor_facility facility, DateTime _dtg)
-        {            
-            bool IsDaylightSavings = false;
-            int? TimeZCode = null;
-            double Hours = 0;
-            DateTime Time;
+        public static DateTime ConvertUtcToLocal(this branelor_facility facility, DateTime utcTime)
+        {
+            double hours = 0;
 
-            TimeZCode = facility.branelor_Timezone;
+            var timeZoneCode = facility.branelor_Timezone;
             // DST is checked on the UTC input, not on the shifted result.
-            IsDaylightSavings = IsDST(TimeZCode, _dtg);
+            var isDaylightSavings = IsDST(timeZoneCode, utcTime);
 
-            switch (TimeZCode)
+            switch (timeZoneCode)
             {
                 case (int)FacilityTimeZone.Hawaii:
-                    Hours = -10;
+                    hours = -10;
                     break;
                 case (int)FacilityTimeZone.Alaskan:
-                    Hours = -9;
+                    hours = -9;
                     break;
                 case (int)FacilityTimeZone.Pacific:
-                    Hours = -8;
+                    hours = -8;
                     break;
                 case (int)FacilityTimeZone.Mountain:
-                    Hours = -7;
+                    hours = -7;
                     break;
                 case (int)FacilityTimeZone.US_Mountain:
-                    Hours = -7;
+                    hours = -7;
                     break;
                 case (int)FacilityTimeZone.Central:
-                    Hours = -6;
+                    hours = -6;
                     break;
                 case (int)FacilityTimeZone.Eastern:
-                    Hours = -5;
+                    hours = -5;
                     break;
                 case (int)FacilityTimeZone.Atlantic:
-                    Hours = -4;
+                    hours = -4;
                     break;
             }
 
             // The one-hour shift applies to every zone listed; it only happens when IsDST reports
             // true for that instant.
-            if (IsDaylightSavings)
-                Hours = Hours + 1;
+            if (isDaylightSavings)
+                hours = hours + 1;
 
-            Time = _dtg.AddHours(Hours);
-            return Time;
+            return utcTime.AddHours(hours);
         }
 
         /// <summary>
         /// Maps the CRM time zone code to a Windows time zone id and asks that zone whether the
         /// given time falls in daylight saving.
         /// </summary>
-        public static bool IsDST(int? TimeZoneCode, DateTime _dtg)
+        public static bool IsDST(int? timeZoneCode, DateTime dateTime)
         {
-            bool result = false;
             string uiTimeZoneKeyName = string.Empty;
 
-            switch (TimeZoneCode)
+            switch (timeZoneCode)
             {
                 case (int)FacilityTimeZone.Hawaii:
                     uiTimeZoneKeyName = "Hawaiian Standard Time";
@@ -420,12 +414,11 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Shared
             }
 
             // A code not listed has no zone, and so no daylight saving.
-            if (uiTimeZoneKeyName == string.Empty) return result;
+            if (uiTimeZoneKeyName == string.Empty) return false;
 
             // A Utc-kind value is first converted into that zone before the check. An
             // Unspecified-kind value is taken as already being that zone's local time.
-            result = TimeZoneInfo.FindSystemTimeZoneById(uiTimeZoneKeyName).IsDaylightSavingTime(_dtg);
-            return result;
+            return TimeZoneInfo.FindSystemTimeZoneById(uiTimeZoneKeyName).IsDaylightSavingTime(dateTime);
         }
 	}
 }

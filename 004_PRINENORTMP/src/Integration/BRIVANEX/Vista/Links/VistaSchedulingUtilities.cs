@@ -96,25 +96,23 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
         public static branelor_resource GetClinic(Side side, Microsoft.Xrm.Sdk.IOrganizationService organizationService,
             ServiceAppointment serviceAppointment, Appointment appointment, bool isGroup)
         {
-
-            branelor_resource clinic  ;
-            List<ActivityParty> vistacClinicsActivityParties;
+            List<ActivityParty> vistaClinicsActivityParties;
 
             using (Xrm ctx = new Xrm(organizationService))
             {
                 // Candidates are the equipment parties on the service appointment; for
                 // patient-side group visits the equipment among the group appointment's required
                 // attendees is added, so either list can supply the clinic.
-                vistacClinicsActivityParties = serviceAppointment.Resources.Where(r => r.PartyId.LogicalName == "equipment").ToList();
+                vistaClinicsActivityParties = serviceAppointment.Resources.Where(r => r.PartyId.LogicalName == "equipment").ToList();
                 if (appointment != null && appointment.RequiredAttendees != null && side == Side.Patient && isGroup)
                 {
-                    vistacClinicsActivityParties.AddRange(appointment.RequiredAttendees.Where(r => r.PartyId.LogicalName == "equipment").ToList());
+                    vistaClinicsActivityParties.AddRange(appointment.RequiredAttendees.Where(r => r.PartyId.LogicalName == "equipment").ToList());
                 }
 
 
                 // The first candidate whose site matches wins, so the order of the resources
                 // decides ties.
-                foreach (var equipmentParty in vistacClinicsActivityParties)
+                foreach (var equipmentParty in vistaClinicsActivityParties)
                 {
                     var vistaClinic = ctx.branelor_resourceSet.FirstOrDefault(r =>
                         r.branelor_relatedResourceId != null &&
@@ -135,8 +133,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
                             // Assumes every Vista clinic has a related site; a null one throws.
                             if (serviceAppointment.branelor_relatedsite.Id == vistaClinic.branelor_RelatedSiteId.Id)
                             {
-                                clinic = vistaClinic;
-                                return clinic;
+                                return vistaClinic;
                             }
                             else
                                 Logger.Instance.Debug("Vista Clinic Site doesnt match Patient Site, looking for next Vista Clinic: " + vistaClinic.branelor_name);
@@ -145,8 +142,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
                         {
                             if (appointment.cvt_Site.Id == vistaClinic.branelor_RelatedSiteId.Id)
                             {
-                                clinic = vistaClinic;
-                                return clinic;
+                                return vistaClinic;
                             }
                             else
                                 Logger.Instance.Debug("Vista Clinic Site doesnt match Patient Site, looking for next Vista Clinic: " + vistaClinic.branelor_name);
@@ -162,8 +158,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.Links
                         {
                             if (serviceAppointment.branelor_relatedprovidersite.Id == vistaClinic.branelor_RelatedSiteId.Id)
                             {
-                                clinic = vistaClinic;
-                                return clinic;
+                                return vistaClinic;
                             }
                             else
                                 Logger.Instance.Debug("Vista Clinic Site doesn't match Provider Site, looking for next Vista Clinic: " + vistaClinic.branelor_name);

@@ -16,7 +16,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.GroupCancelAppoi
         {
             // The doubled braces leave a literal {0} in the string, which string.Format later
             // fills with the missing setting name.
-            string errorMessage = $"No {{0}} has been set.  Unable to process {"Cancel Group Appointment"}";
+            string errorMessage = "No {0} has been set.  Unable to process Cancel Group Appointment";
 
             using (var xrm = new Xrm(state.OrganizationServiceProxy))
             {

@@ -59,8 +59,8 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.MakeAppointment
                 foreach (var match in matches)
                 {
                     // A match with no SystemUser record adds null to the list.
-                    var systemUsers = xrmContext.SystemUserSet.FirstOrDefault(u => u.Id == match);
-                    state.SystemUsers.Add(systemUsers);
+                    var systemUser = xrmContext.SystemUserSet.FirstOrDefault(u => u.Id == match);
+                    state.SystemUsers.Add(systemUser);
                 }
             }
         }

@@ -8,7 +8,7 @@ namespace PRINENOR.TMP.Integration.BRIVANEX.Vista.PipelineSteps.MakeAppointment
     /// </summary>
     public class StopProcessingStep : FilterBase<MakeAppointmentStateObject>
     {
-        public override void Execute(MakeAppointmentStateObject msg)
+        public override void Execute(MakeAppointmentStateObject state)
         {
         }
     }
