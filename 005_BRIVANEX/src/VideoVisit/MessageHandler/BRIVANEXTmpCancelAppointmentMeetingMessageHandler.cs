@@ -32,8 +32,8 @@ namespace BRIVANEX.VideoVisit.MessageHandler
             {
                 base.LogMessageReceipt(message);
 
-                BRIVANEXTmpCancelAppointmentProcessor BRIVANEXTmpCancelAppointmentProcessor = new BRIVANEXTmpCancelAppointmentProcessor();
-                return BRIVANEXTmpCancelAppointmentProcessor.Execute((BRIVANEXTmpCancelAppointmentRequest)message);
+                BRIVANEXTmpCancelAppointmentProcessor processor = new BRIVANEXTmpCancelAppointmentProcessor();
+                return processor.Execute((BRIVANEXTmpCancelAppointmentRequest)message);
             }
             catch (Exception ex)
             {

@@ -33,8 +33,8 @@ namespace BRIVANEX.VideoVisit.MessageHandler
             {
                 base.LogMessageReceipt(message);
 
-                BRIVANEXTmpCreateAppointmentProcessor ScheduleMeetingProcessor = new BRIVANEXTmpCreateAppointmentProcessor();
-                return ScheduleMeetingProcessor.Execute((BRIVANEXTmpCreateAppointmentRequest)message);
+                BRIVANEXTmpCreateAppointmentProcessor processor = new BRIVANEXTmpCreateAppointmentProcessor();
+                return processor.Execute((BRIVANEXTmpCreateAppointmentRequest)message);
             }
             catch (Exception ex)
             {

@@ -33,8 +33,8 @@ namespace BRIVANEX.VideoVisit.MessageHandler
             {
                 base.LogMessageReceipt(message);
 
-                BRIVANEXTmpUpdateAppointmentProcessor BRIVANEXTmpUpdateAppointmentProcessor = new BRIVANEXTmpUpdateAppointmentProcessor();
-                return BRIVANEXTmpUpdateAppointmentProcessor.Execute((BRIVANEXTmpUpdateAppointmentRequest)message);
+                BRIVANEXTmpUpdateAppointmentProcessor processor = new BRIVANEXTmpUpdateAppointmentProcessor();
+                return processor.Execute((BRIVANEXTmpUpdateAppointmentRequest)message);
             }
             catch (Exception ex)
             {

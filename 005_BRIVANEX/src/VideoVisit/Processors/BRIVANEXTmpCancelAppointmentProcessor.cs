@@ -65,37 +65,37 @@ namespace BRIVANEX.VideoVisit.Processors
                             (request.BRIVANEXTmpCancelAppointmentRequestDataInfo.PatientBookingStatuses.PersonBookingStatus.Length != 0))
                         {
                             videoVisitRequest.PatientBookingStatuses.PersonBookingStatus = new List<BRIVANEX.VideoVisit.Services.XSD.PersonBookingStatus>();
-                            foreach (var pbst in request.BRIVANEXTmpCancelAppointmentRequestDataInfo.PatientBookingStatuses.PersonBookingStatus)
+                            foreach (var personBookingStatus in request.BRIVANEXTmpCancelAppointmentRequestDataInfo.PatientBookingStatuses.PersonBookingStatus)
                             {
-                                var temp = new BRIVANEX.VideoVisit.Services.XSD.PersonBookingStatus
+                                var bookingStatus = new BRIVANEX.VideoVisit.Services.XSD.PersonBookingStatus
                                 {
                                     Id = new BRIVANEX.VideoVisit.Services.XSD.PersonIdentifier
                                     {
-                                        UniqueId = pbst.Id.UniqueId,
-                                        AssigningAuthority = pbst.Id.AssigningAuthority
+                                        UniqueId = personBookingStatus.Id.UniqueId,
+                                        AssigningAuthority = personBookingStatus.Id.AssigningAuthority
                                     },
                                     Status = new BRIVANEX.VideoVisit.Services.XSD.Status
                                     {
-                                        Description = pbst.Status.Description
+                                        Description = personBookingStatus.Status.Description
                                     }
                                 };
 
                                 // The Specified flags are carried over with each optional value,
                                 // because without the flag the XSD type treats Code and Reason as
                                 // absent even when set.
-                                if (pbst.Status.CodeSpecified)
+                                if (personBookingStatus.Status.CodeSpecified)
                                 {
-                                    temp.Status.Code = pbst.Status.Code;
-                                    temp.Status.CodeSpecified = true;
+                                    bookingStatus.Status.Code = personBookingStatus.Status.Code;
+                                    bookingStatus.Status.CodeSpecified = true;
 
                                 }
-                                if (pbst.Status.ReasonSpecified)
+                                if (personBookingStatus.Status.ReasonSpecified)
                                 {
-                                    temp.Status.Reason = pbst.Status.Reason;
-                                    temp.Status.ReasonSpecified = true;
+                                    bookingStatus.Status.Reason = personBookingStatus.Status.Reason;
+                                    bookingStatus.Status.ReasonSpecified = true;
                                 }
 
-                                videoVisitRequest.PatientBookingStatuses.PersonBookingStatus.Add(temp);
+                                videoVisitRequest.PatientBookingStatuses.PersonBookingStatus.Add(bookingStatus);
                             }
                         }
 
@@ -186,19 +186,19 @@ namespace BRIVANEX.VideoVisit.Processors
                         // A fresh response is built here, so nothing set in the earlier catch
                         // carries over.
                         response = new BRIVANEXTmpCancelAppointmentResponse();
-                        var sResponse = new BRIVANEXTmpCancelAppointmentResponseData();
+                        var responseData = new BRIVANEXTmpCancelAppointmentResponseData();
 
                         #region Maping
 
-                        sResponse.HttpStatusCode = "OK";
-                        sResponse.BRIVANEXTmpWriteResults = new BRIVANEXTmpWriteResults();
+                        responseData.HttpStatusCode = "OK";
+                        responseData.BRIVANEXTmpWriteResults = new BRIVANEXTmpWriteResults();
                         // The array is sized from the result count and filled by index, so a null
                         // WriteResult list throws and is reported as a mapping error.
-                        sResponse.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[videoVisitResponse.WriteResult.Count];
+                        responseData.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[videoVisitResponse.WriteResult.Count];
                         var count = 0;
                         foreach(var writeResult in videoVisitResponse.WriteResult)
                         {
-                            var temp = new BRIVANEXTmpWriteResult
+                            var writeResultInfo = new BRIVANEXTmpWriteResult
                             {
                                 PersonId = writeResult.PersonId,
                                 Name = new BRIVANEXTmpPersonName
@@ -215,12 +215,12 @@ namespace BRIVANEX.VideoVisit.Processors
                                 Reason = writeResult.Reason
                             };
 
-                            sResponse.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(temp, count);
+                            responseData.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(writeResultInfo, count);
                             count++;
                             
                         }
 
-                        response.BRIVANEXTmpCancelAppointmentResponseDataInfo = sResponse;
+                        response.BRIVANEXTmpCancelAppointmentResponseDataInfo = responseData;
                         #endregion
 
                     }

@@ -25,7 +25,7 @@ namespace BRIVANEX.VideoVisit.Processors
         /// </summary>
         public VRM.Integration.Servicebus.Core.IMessageBase Execute(BRIVANEXTmpCreateAppointmentRequest request)
         {
-            BRIVANEXTmpCreateAppointmentResponse vimppCreateAppointmentResponse = null;
+            BRIVANEXTmpCreateAppointmentResponse createAppointmentResponse = null;
             string progress = "Top of Processor";
 
             try
@@ -238,7 +238,7 @@ namespace BRIVANEX.VideoVisit.Processors
                         VRM.Integration.Servicebus.Core.SoapLog.Current.ClearLog();
                         LogHelper.LogTiming(request.OrganizationName, request.LogTiming, request.UserId, request.RelatedParentId, request.RelatedParentEntityName, request.RelatedParentFieldName, logMethodName, logClassName, stopwatch.ElapsedMilliseconds);
 
-                        if (vimppCreateAppointmentResponse == null) vimppCreateAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
+                        if (createAppointmentResponse == null) createAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
 
                         // Matching is done on the lower-cased message, so the phrases below must
                         // be written in lower case.
@@ -247,38 +247,38 @@ namespace BRIVANEX.VideoVisit.Processors
                         // and is not written to the error log either.
                         if (exceptionMessage.Contains("no records"))
                         {
-                            vimppCreateAppointmentResponse.ExceptionOccured = true;
-                            vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
-                            return vimppCreateAppointmentResponse;
+                            createAppointmentResponse.ExceptionOccured = true;
+                            createAppointmentResponse.ExceptionMessage = exceptionMessage;
+                            return createAppointmentResponse;
                         }
 
                         // These known failures are returned to the caller but are not written to
                         // the error log; only the fall-through case below is.
                         if (exceptionMessage.Contains("shareexception"))
                         {
-                            vimppCreateAppointmentResponse.ExceptionOccured = true;
-                            vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
-                            return vimppCreateAppointmentResponse;
+                            createAppointmentResponse.ExceptionOccured = true;
+                            createAppointmentResponse.ExceptionMessage = exceptionMessage;
+                            return createAppointmentResponse;
                         }
 
                         if (exceptionMessage.Contains("access violation"))
                         {
-                            vimppCreateAppointmentResponse.ExceptionOccured = true;
-                            vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
-                            return vimppCreateAppointmentResponse;
+                            createAppointmentResponse.ExceptionOccured = true;
+                            createAppointmentResponse.ExceptionMessage = exceptionMessage;
+                            return createAppointmentResponse;
                         }
 
                         if (exceptionMessage.Contains("sensitive"))
                         {
-                            vimppCreateAppointmentResponse.ExceptionOccured = true;
-                            vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
-                            return vimppCreateAppointmentResponse;
+                            createAppointmentResponse.ExceptionOccured = true;
+                            createAppointmentResponse.ExceptionMessage = exceptionMessage;
+                            return createAppointmentResponse;
                         }
 
                         LogHelper.LogError(request.OrganizationName, request.UserId, "ScheduleMeeting Processor", ex);
-                        vimppCreateAppointmentResponse.ExceptionOccured = true;
-                        vimppCreateAppointmentResponse.ExceptionMessage = exceptionMessage;
-                        return vimppCreateAppointmentResponse;
+                        createAppointmentResponse.ExceptionOccured = true;
+                        createAppointmentResponse.ExceptionMessage = exceptionMessage;
+                        return createAppointmentResponse;
                     }
 
                     // Reached only when the service call succeeded; every failure path above has
@@ -288,8 +288,8 @@ namespace BRIVANEX.VideoVisit.Processors
                     #region Mapping result
                     try
                     {
-                        vimppCreateAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
-                        BRIVANEXTmpCreateAppointmentResponseData vimppCreateAppointmentResponseDataInfo = new BRIVANEXTmpCreateAppointmentResponseData
+                        createAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
+                        BRIVANEXTmpCreateAppointmentResponseData createAppointmentResponseDataInfo = new BRIVANEXTmpCreateAppointmentResponseData
                         {
                             HttpStatusCode = "OK",
                             BRIVANEXTmpWriteResults = new BRIVANEXTmpWriteResults()
@@ -297,11 +297,11 @@ namespace BRIVANEX.VideoVisit.Processors
 
                         // The array is sized from the result count; a null WriteResult list throws
                         // here and is reported through the catch below.
-                        vimppCreateAppointmentResponseDataInfo.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[respWriteResults.WriteResult.Count];
+                        createAppointmentResponseDataInfo.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[respWriteResults.WriteResult.Count];
                         int i = 0;
                         foreach (BRIVANEX.VideoVisit.Services.XSD.WriteResult writeResult in respWriteResults.WriteResult)
                         {
-                            BRIVANEXTmpWriteResult writeresultsInfo = new BRIVANEXTmpWriteResult
+                            BRIVANEXTmpWriteResult writeResultInfo = new BRIVANEXTmpWriteResult
                             {
                                 PersonId = writeResult.PersonId,
                                 FacilityCode = writeResult.FacilityCode,
@@ -318,21 +318,21 @@ namespace BRIVANEX.VideoVisit.Processors
                                 }
                             };
 
-                            vimppCreateAppointmentResponseDataInfo.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(writeresultsInfo, i);
+                            createAppointmentResponseDataInfo.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(writeResultInfo, i);
                             i++;
                         }
 
                         // The response data is attached only after every result has mapped, so a
                         // partial list is never returned.
-                        vimppCreateAppointmentResponse.BRIVANEXTmpCreateAppointmentResponseDataInfo = vimppCreateAppointmentResponseDataInfo;
+                        createAppointmentResponse.BRIVANEXTmpCreateAppointmentResponseDataInfo = createAppointmentResponseDataInfo;
                     }
                     catch (Exception exp)
                     {
                         LogHelper.LogError(request.OrganizationName, request.UserId, "CreateAppointment Processor, Progess:" + progress, exp);
-                        if (vimppCreateAppointmentResponse == null) vimppCreateAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
-                        vimppCreateAppointmentResponse.ExceptionOccured = true;
-                        vimppCreateAppointmentResponse.ExceptionMessage = exp.Message;
-                        return vimppCreateAppointmentResponse;
+                        if (createAppointmentResponse == null) createAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
+                        createAppointmentResponse.ExceptionOccured = true;
+                        createAppointmentResponse.ExceptionMessage = exp.Message;
+                        return createAppointmentResponse;
                     }
 
                     #endregion Mapping result
@@ -345,12 +345,12 @@ namespace BRIVANEX.VideoVisit.Processors
                 // warning and does nothing that throws.
                 LogHelper.LogError(request.OrganizationName, request.UserId, "CreateAppointment Processor, Progess:" + progress, ex);
 
-                if (vimppCreateAppointmentResponse == null) vimppCreateAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
-                vimppCreateAppointmentResponse.ExceptionOccured = true;
-                vimppCreateAppointmentResponse.ExceptionMessage = ex.Message;
-                return vimppCreateAppointmentResponse;
+                if (createAppointmentResponse == null) createAppointmentResponse = new BRIVANEXTmpCreateAppointmentResponse();
+                createAppointmentResponse.ExceptionOccured = true;
+                createAppointmentResponse.ExceptionMessage = ex.Message;
+                return createAppointmentResponse;
             }
-            return vimppCreateAppointmentResponse;
+            return createAppointmentResponse;
         }
 
         #endregion Methods

@@ -49,7 +49,7 @@ namespace BRIVANEX.VideoVisit.Processors
                         SoapLog.Current.Active = true;
 
                         //Map request properties
-                        List<Patient> Patients = new List<Patient>();
+                        List<Patient> patientList = new List<Patient>();
 
                         // Patients and Providers are enumerated without a null check; a missing
                         // list throws inside the call try and is reported through its catch.
@@ -59,7 +59,7 @@ namespace BRIVANEX.VideoVisit.Processors
                             // patient, since their members are read without null checks; Clinic,
                             // Facility and VirtualMeetingRoom are optional and copied only when
                             // present.
-                            Patient tempP = new Patient
+                            Patient videoVisitPatient = new Patient
                             {
                                 Id = new PersonIdentifier
                                 {
@@ -86,13 +86,13 @@ namespace BRIVANEX.VideoVisit.Processors
                             // ignores the value when the flag is false.
                             if (patient.ContactInformation.TimeZoneSpecified)
                             {
-                                tempP.ContactInformation.TimeZone = patient.ContactInformation.TimeZone;
-                                tempP.ContactInformation.TimeZoneSpecified = true;
+                                videoVisitPatient.ContactInformation.TimeZone = patient.ContactInformation.TimeZone;
+                                videoVisitPatient.ContactInformation.TimeZoneSpecified = true;
                             }
 
                             if(patient.Location.Clinic != null)
                             {
-                                tempP.Location.Clinic = new
+                                videoVisitPatient.Location.Clinic = new
                                     Clinic {
                                         Ien = patient.Location.Clinic.Ien,
                                         Name = patient.Location.Clinic.Name
@@ -101,7 +101,7 @@ namespace BRIVANEX.VideoVisit.Processors
                             
                             if(patient.Location.Facility != null)
                             {
-                                tempP.Location.Facility = new Facility
+                                videoVisitPatient.Location.Facility = new Facility
                                 {
                                     Name = patient.Location.Facility.Name,
                                     TimeZone = patient.Location.Facility.TimeZone,
@@ -111,7 +111,7 @@ namespace BRIVANEX.VideoVisit.Processors
 
                             if (patient.VirtualMeetingRoom != null)
                             {
-                                tempP.VirtualMeetingRoom = new VirtualMeetingRoom
+                                videoVisitPatient.VirtualMeetingRoom = new VirtualMeetingRoom
                                 {
                                     Conference = patient.VirtualMeetingRoom.Conference,
                                     Pin = patient.VirtualMeetingRoom.Pin,
@@ -119,16 +119,16 @@ namespace BRIVANEX.VideoVisit.Processors
                                 };
                             }
 
-                            Patients.Add(tempP);
+                            patientList.Add(videoVisitPatient);
                         }
 
                         // Providers get no Id and no Mobile; only name, email, optional time zone
                         // and location details are carried over.
-                        List<Provider> Providers = new List<Provider>();
+                        List<Provider> providerList = new List<Provider>();
 
                         foreach(var provider in request.BRIVANEXTmpUpdateAppointmentRequestDataInfo.Providers)
                         {
-                            BRIVANEX.VideoVisit.Services.XSD.Provider tempProv =
+                            BRIVANEX.VideoVisit.Services.XSD.Provider videoVisitProvider =
                                 new BRIVANEX.VideoVisit.Services.XSD.Provider
                                 {
                                     Name = new PersonName
@@ -150,13 +150,13 @@ namespace BRIVANEX.VideoVisit.Processors
                             // Specified flag.
                             if (provider.ContactInformation.TimeZoneSpecified)
                             {
-                                tempProv.ContactInformation.TimeZone = provider.ContactInformation.TimeZone;
-                                tempProv.ContactInformation.TimeZoneSpecified = true;
+                                videoVisitProvider.ContactInformation.TimeZone = provider.ContactInformation.TimeZone;
+                                videoVisitProvider.ContactInformation.TimeZoneSpecified = true;
                             }
 
                             if(provider.Location.Clinic != null)
                             {
-                               tempProv.Location.Clinic = new Clinic
+                               videoVisitProvider.Location.Clinic = new Clinic
                                 {
                                     Ien = provider.Location.Clinic.Ien,
                                     Name = provider.Location.Clinic.Name
@@ -165,7 +165,7 @@ namespace BRIVANEX.VideoVisit.Processors
 
                             if(provider.Location.Facility != null)
                             {
-                                tempProv.Location.Facility = new Facility
+                                videoVisitProvider.Location.Facility = new Facility
                                 {
                                     Name = provider.Location.Facility.Name,
                                     TimeZone = provider.Location.Facility.TimeZone,
@@ -175,7 +175,7 @@ namespace BRIVANEX.VideoVisit.Processors
 
                             if(provider.VirtualMeetingRoom != null)
                             {
-                                tempProv.VirtualMeetingRoom = new VirtualMeetingRoom
+                                videoVisitProvider.VirtualMeetingRoom = new VirtualMeetingRoom
                                 {
                                     Conference = provider.VirtualMeetingRoom.Conference,
                                     Pin = provider.VirtualMeetingRoom.Pin,
@@ -183,7 +183,7 @@ namespace BRIVANEX.VideoVisit.Processors
                                 };
                             }
 
-                            Providers.Add(tempProv);
+                            providerList.Add(videoVisitProvider);
                         }
 
                         BRIVANEX.VideoVisit.Services.XSD.Appointment videoVisitRequest =
@@ -194,7 +194,7 @@ namespace BRIVANEX.VideoVisit.Processors
                                 SourceSystem = request.BRIVANEXTmpUpdateAppointmentRequestDataInfo.SourceSystem,
                                 Patients = new BRIVANEX.VideoVisit.Services.XSD.Patients
                                 {
-                                    Patient = Patients
+                                    Patient = patientList
                                 },
                                 Duration= request.BRIVANEXTmpUpdateAppointmentRequestDataInfo.Duration,
                                 DateTime= DateTime.Parse(request.BRIVANEXTmpUpdateAppointmentRequestDataInfo.DateTime),                                
@@ -202,7 +202,7 @@ namespace BRIVANEX.VideoVisit.Processors
                                 BookingNotes = request.BRIVANEXTmpUpdateAppointmentRequestDataInfo.BookingNotes,
                                 Providers = new BRIVANEX.VideoVisit.Services.XSD.Providers
                                 {
-                                    Provider = Providers
+                                    Provider = providerList
                                 }
                             };
 
@@ -316,19 +316,19 @@ namespace BRIVANEX.VideoVisit.Processors
                         // Replaces any earlier response so the reply holds only the mapped
                         // results.
                         response = new BRIVANEXTmpUpdateAppointmentResponse();
-                        var sResponse = new BRIVANEXTmpUpdateAppointmentResponseData();
+                        var responseData = new BRIVANEXTmpUpdateAppointmentResponseData();
 
                         #region Maping
 
-                        sResponse.HttpStatusCode = "OK";
-                        sResponse.BRIVANEXTmpWriteResults = new BRIVANEXTmpWriteResults();
+                        responseData.HttpStatusCode = "OK";
+                        responseData.BRIVANEXTmpWriteResults = new BRIVANEXTmpWriteResults();
                         // The array length comes from the result count and is filled by index; a
                         // null WriteResult list throws and is reported as a mapping error.
-                        sResponse.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[videoVisitResponse.WriteResult.Count];
+                        responseData.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult = new BRIVANEXTmpWriteResult[videoVisitResponse.WriteResult.Count];
                         var count = 0;
                         foreach (var writeResult in videoVisitResponse.WriteResult)
                         {
-                            var temp = new BRIVANEXTmpWriteResult
+                            var writeResultInfo = new BRIVANEXTmpWriteResult
                             {
                                 PersonId = writeResult.PersonId,
                                 Name = new BRIVANEXTmpPersonName
@@ -345,12 +345,12 @@ namespace BRIVANEX.VideoVisit.Processors
                                 Reason = writeResult.Reason
                             };
 
-                            sResponse.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(temp, count);
+                            responseData.BRIVANEXTmpWriteResults.BRIVANEXTmpWriteResult.SetValue(writeResultInfo, count);
                             count++;
 
                         }
 
-                        response.BRIVANEXTmpUpdateAppointmentResponseDataInfo = sResponse;
+                        response.BRIVANEXTmpUpdateAppointmentResponseDataInfo = responseData;
                         #endregion
 
                     }
