@@ -16,11 +16,11 @@ namespace BRIVANEX.VideoVisit.Services
         /// </summary>
         public static void CallServicesExample()
         {
-            var response = ServiceFactory.CreateAppointment(CreateAppointment());
+            ServiceFactory.CreateAppointment(CreateAppointment());
             // The Id in CreateCancelAppointment must stay equal to the Id in CreateAppointment
             // ("uuid" in both). If either one changes alone, the cancellation points at a
             // different appointment.
-            var ret = ServiceFactory.CancelAppointment(CreateCancelAppointment());
+            ServiceFactory.CancelAppointment(CreateCancelAppointment());
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace BRIVANEX.VideoVisit.Services
             // DesiredDate and DateTime are parsed from ISO 8601 text with no offset. That gives a
             // DateTime with Kind Unspecified, so how it is serialized or converted depends on the
             // serializer, not on the machine's time zone. Both are set to the same instant.
-            var appointment = new Appointment()
+            return new Appointment()
             {
                 Version = "1.0",
                 Id = "uuid",
@@ -198,7 +198,6 @@ namespace BRIVANEX.VideoVisit.Services
                 }
                 }
             };
-            return appointment;
         }
 
         /// <summary>
@@ -207,7 +206,7 @@ namespace BRIVANEX.VideoVisit.Services
         /// </summary>
         public static CancelAppointmentRequest CreateCancelAppointment()
         {
-            var request = new CancelAppointmentRequest()
+            return new CancelAppointmentRequest()
             {
                 Id = "uuid",
                 Status = new Status()
@@ -216,7 +215,6 @@ namespace BRIVANEX.VideoVisit.Services
                     Reason = ReasonCode.OTHER
                 }
             };
-            return request;
         }
 
 
